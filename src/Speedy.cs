@@ -1,0 +1,103 @@
+using GTA;
+using System.Windows.Forms;
+
+namespace French_V___Simple_Trainer
+{
+    class Speedy : Script
+    {
+        bool ON_or_OFF = false;
+
+        /// <summary>
+        /// Handlers run in the order they are subscribed. For any key event, the F5 toggle
+        /// therefore runs before the speed keys are checked.
+        /// </summary>
+        public Speedy()
+        {
+            KeyDown += OnKeyDown_Activate_Ext;
+            KeyDown += OnKeyDown;
+        }
+
+        public void msg(string text, int time)
+        {
+            // unchecked is required here because this literal is above long.MaxValue, and the cast
+            // would not compile without it. The second hash fits in a long and needs no unchecked.
+            long hash_0 = unchecked((long)0xb87a37eeb7faa67d);
+            GTA.Native.Function.Call((GTA.Native.Hash)hash_0, new GTA.Native.InputArgument[]
+            {
+                "STRING"
+            });
+            long hash_1 = 0x6c188be134e074aa;
+            GTA.Native.Function.Call((GTA.Native.Hash)hash_1, new GTA.Native.InputArgument[]
+            {
+                text
+            });
+            long hash_2 = unchecked((long)0x9d77056a75a3f63a);
+            GTA.Native.Function.Call((GTA.Native.Hash)hash_2, new GTA.Native.InputArgument[]
+            {
+                time, 1
+
+            });
+        }
+
+        private void OnKeyDown_Activate_Ext(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F5)
+            {
+                ON_or_OFF = !ON_or_OFF;
+            }
+        }
+
+        private void OnKeyDown(object sender, KeyEventArgs e)
+        {
+            // The speed keys are read with Game.IsKeyPressed rather than e.KeyCode. While enabled,
+            // any key event acts on whichever of PageUp, PageDown and End are currently held. If
+            // several are held, the blocks run in order and End runs last; for example, PageUp
+            // plus End leaves the speed at 0.
+            if (ON_or_OFF)
+            {
+                if (Game.IsKeyPressed(Keys.Prior))
+                {
+                    // This check and the one below are complements, so exactly one of the two
+                    // branches runs.
+                    if (!Game.Player.Character.IsInVehicle())
+                    {
+                        msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
+                    }
+                    if (Game.Player.Character.IsInVehicle())
+                    {
+                        Game.Player.Character.CurrentVehicle.Speed = 50;
+                        msg("~p~**** ~b~Avancer lentement ~p~****", 1000);
+                    }
+                }
+
+                if (Game.IsKeyPressed(Keys.Next))
+                {
+                    if (!Game.Player.Character.IsInVehicle())
+                    {
+                        msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
+                    }
+                    if (Game.Player.Character.IsInVehicle())
+                    {
+                        // A negative speed is what makes the vehicle move backward here. Setting
+                        // it to 0 in the End block stops the vehicle.
+                        Game.Player.Character.CurrentVehicle.Speed = -5;
+                        msg("~p~**** ~y~Reculer lentement ~p~****", 1000);
+                    }
+                }
+
+                if (Game.IsKeyPressed(Keys.End))
+                {
+                    if (!Game.Player.Character.IsInVehicle())
+                    {
+                        msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
+                    }
+                    if (Game.Player.Character.IsInVehicle())
+                    {
+                        Game.Player.Character.CurrentVehicle.Speed = 0;
+                        msg("~r~***** ST0P ~o~! ~r~*****", 1000);
+                    }
+                }
+            }
+        }
+    }
+}
