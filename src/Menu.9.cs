@@ -2,7 +2,6 @@ using GTA;
 using GTA.Math;
 using GTA.Native;
 using System.Drawing;
-using System.Windows.Forms;
 
 namespace French_V___Simple_Trainer
 {
