@@ -95,8 +95,8 @@ namespace GTA
 
         public float Speed { get; set; }
         public float DirtLevel { get; set; }
-        public Color CustomPrimaryColor { get; set; }
-        public Color CustomSecondaryColor { get; set; }
+        public Color CustomPrimaryColor { get; set; } = Color.Black;
+        public Color CustomSecondaryColor { get; set; } = Color.Black;
         public float PetrolTankHealth { get; set; } = 1000;
         public bool CanTiresBurst { get; set; } = true;
         public bool CanBeVisiblyDamaged { get; set; } = true;
