@@ -27,13 +27,11 @@ namespace French_V___Simple_Trainer // _________________ Affichage du menu princ
                 UI.Notify("French V - Simple Trainer : ~r~Desactiver");
             }
             
-            Active_Menu.OnChangeItem(false);
             if(e.KeyCode == Keys.NumPad8)
             {
                 Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", false);
                 Active_Menu.OnChangeItem(false);
             }
-            Active_Menu.OnChangeItem(true);
             
             if(e.KeyCode == Keys.NumPad2) 
             {

@@ -41,24 +41,24 @@ namespace French_V___Simple_Trainer
                             // no message to the player.
                             m.Request(1000);
                             // The swap happens only once the model is loaded. The model is
-                            // released only after CHANGE_PLAYER_PED, because it must stay loaded
+                            // released only after SET_PLAYER_MODEL, because it must stay loaded
                             // until the new player ped has been created. If the load timed out,
                             // nothing is swapped and nothing is released.
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                         new MenuButton("> Apparence: Joueur principal Franklin", () =>
                         {
                             Model m = "player_one";
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                         new MenuButton("> Apparence: Joueur principal Trevor", () =>
                         {
                             Model m = "player_two";
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                     // Abby
@@ -68,14 +68,14 @@ namespace French_V___Simple_Trainer
                             // is the same as for a name string.
                             Model m = PedHash.Abigail;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                         new MenuButton("Apparence: AbigailCutscene", () =>
                         {
                             Model m = PedHash.AbigailCutscene;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                     // Abner
@@ -83,7 +83,7 @@ namespace French_V___Simple_Trainer
                         {
                             Model m = PedHash.Abner;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                     // Cult
@@ -91,35 +91,35 @@ namespace French_V___Simple_Trainer
                         {
                             Model m = PedHash.Acult01AMM;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                         new MenuButton("Apparence: Acult01AMO", () =>
                         {
                             Model m = PedHash.Acult01AMO;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                         new MenuButton("Apparence: Acult01AMY", () =>
                         {
                             Model m = PedHash.Acult01AMY;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                         new MenuButton("Apparence: Acult02AMO", () =>
                         {
                             Model m = PedHash.Acult02AMO;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                         new MenuButton("Apparence: Acult02AMY", () =>
                         {
                             Model m = PedHash.Acult02AMY;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                     // Afri-Amer
@@ -127,7 +127,7 @@ namespace French_V___Simple_Trainer
                         {
                             Model m = PedHash.AfriAmer01AMM;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                     // Airhost
@@ -135,7 +135,7 @@ namespace French_V___Simple_Trainer
                         {
                             Model m = PedHash.Airhostess01SFY;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                     // Airworker
@@ -143,7 +143,7 @@ namespace French_V___Simple_Trainer
                         {
                             Model m = PedHash.AirworkerSMY;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                     // Al Di Napoli
@@ -151,7 +151,7 @@ namespace French_V___Simple_Trainer
                         {
                             Model m = PedHash.AlDiNapoli;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                     // Amanda
@@ -159,14 +159,14 @@ namespace French_V___Simple_Trainer
                         {
                             Model m = PedHash.AmandaTownley;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                         new MenuButton("Apparence: AmandaTownleyCutscene", () =>
                         {
                             Model m = PedHash.AmandaTownleyCutscene;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                     // Ammu...
@@ -174,14 +174,14 @@ namespace French_V___Simple_Trainer
                         {
                             Model m = PedHash.Ammucity01SMY;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                         new MenuButton("Apparence: AmmuCountrySMM", () =>
                         {
                             Model m = PedHash.AmmuCountrySMM;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                     // Andreas
@@ -189,7 +189,7 @@ namespace French_V___Simple_Trainer
                         {
                             Model m = PedHash.Andreas;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                         new MenuButton("Retour a la page principale", () =>
@@ -244,7 +244,7 @@ namespace French_V___Simple_Trainer
                             // the same 1000 ms wait. An entry that fails to load leaves the player
                             // unchanged.
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                     // Anita
@@ -252,7 +252,7 @@ namespace French_V___Simple_Trainer
                         {
                             Model m = PedHash.AnitaCutscene;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                     // Antonb
@@ -260,14 +260,14 @@ namespace French_V___Simple_Trainer
                         {
                             Model m = PedHash.Antonb;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                         new MenuButton("Apparence: AntonCutscene", () =>
                         {
                             Model m = PedHash.AntonCutscene;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                     // Armed
@@ -275,28 +275,28 @@ namespace French_V___Simple_Trainer
                         {
                             Model m = PedHash.ArmBoss01GMM;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                         new MenuButton("Apparence: ArmGoon01GMM", () =>
                         {
                             Model m = PedHash.ArmGoon01GMM;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                         new MenuButton("Apparence: ArmGoon02GMY", () =>
                         {
                             Model m = PedHash.ArmGoon02GMY;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                         new MenuButton("Apparence: ArmLieut01GMM", () =>
                         {
                             Model m = PedHash.ArmLieut01GMM;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                     // Armoured
@@ -304,28 +304,28 @@ namespace French_V___Simple_Trainer
                         {
                             Model m = PedHash.Armoured01;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                         new MenuButton("Apparence: Armoured01SMM", () =>
                         {
                             Model m = PedHash.Armoured01SMM;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                         new MenuButton("Apparence: Armoured02SMM", () =>
                         {
                             Model m = PedHash.Armoured02SMM;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                         new MenuButton("Apparence: Armymech01SMY", () =>
                         {
                             Model m = PedHash.Armymech01SMY;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                     // Ashley
@@ -333,14 +333,14 @@ namespace French_V___Simple_Trainer
                         {
                             Model m = PedHash.Ashley;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                         new MenuButton("Apparence: AshleyCutscene", () =>
                         {
                             Model m = PedHash.AshleyCutscene;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                     // Autopsy
@@ -348,7 +348,7 @@ namespace French_V___Simple_Trainer
                         {
                             Model m = PedHash.Autopsy01SMY;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                     // Autoshop
@@ -356,14 +356,14 @@ namespace French_V___Simple_Trainer
                         {
                             Model m = PedHash.Autoshop01SMM;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                         new MenuButton("Apparence: Autoshop02SMM", () =>
                         {
                             Model m = PedHash.Autoshop02SMM;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                     // Azteca01GMY
@@ -371,7 +371,7 @@ namespace French_V___Simple_Trainer
                         {
                             Model m = PedHash.Azteca01GMY;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                     // Babyd
@@ -379,7 +379,7 @@ namespace French_V___Simple_Trainer
                         {
                             Model m = PedHash.Babyd;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                     // Ballas
@@ -387,7 +387,7 @@ namespace French_V___Simple_Trainer
                         {
                             Model m = PedHash.BallasEast01GMY;
                             m.Request(1000);
-                            if (m.IsLoaded) { Function.Call(Hash.CHANGE_PLAYER_PED, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
+                            if (m.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, m.Hash); m.MarkAsNoLongerNeeded(); }
                         }),
 
                         new MenuButton("Retour a la page: 01", () =>

@@ -103,6 +103,7 @@ namespace French_V___Simple_Trainer
                     {
                         Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, a.Hash);
                         a.MarkAsNoLongerNeeded();
+                        Game.Player.Character.IsInvincible = true;
                     }
                 }),
 
@@ -372,7 +373,7 @@ namespace French_V___Simple_Trainer
 
             // This page has no button to go further forward, only back to page one, the player
             // page and the main menu.
-            Active_Menu = new GTA.Menu("Les animaux (page: principale)",
+            Active_Menu = new GTA.Menu("Les animaux (page: 02)",
 
                 new MenuButton("- Utiliser l'apperence par defaut -", delegate()
                 {

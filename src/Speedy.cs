@@ -31,7 +31,7 @@ namespace French_V___Simple_Trainer
             {
                 text
             });
-            long hash_2 = unchecked((long)0x9d77056a75a3f63a);
+            long hash_2 = unchecked((long)0x9D77056A530643F6);
             GTA.Native.Function.Call((GTA.Native.Hash)hash_2, new GTA.Native.InputArgument[]
             {
                 time, 1
@@ -65,7 +65,7 @@ namespace French_V___Simple_Trainer
                     }
                     if (Game.Player.Character.IsInVehicle())
                     {
-                        Game.Player.Character.CurrentVehicle.Speed = 50;
+                        Game.Player.Character.CurrentVehicle.Speed = 5;
                         msg("~p~**** ~b~Avancer lentement ~p~****", 1000);
                     }
                 }

@@ -143,6 +143,11 @@ namespace GTA
             World.Entities[World.Entities.IndexOf(Character)] = ped;
             Character = ped;
         }
+
+        public override string ToString()
+        {
+            return "Player";
+        }
     }
 
     public sealed class Weapon
