@@ -34,7 +34,6 @@ namespace GTA
 
         public Model(VehicleHash hash) : this((int)hash) { }
 
-        public static implicit operator Model(int hash) { return new Model(hash); }
         public static implicit operator Model(string name) { return new Model(name); }
         public static implicit operator Model(PedHash hash) { return new Model(hash); }
         public static implicit operator Model(VehicleHash hash) { return new Model(hash); }
