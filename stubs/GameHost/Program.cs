@@ -97,14 +97,16 @@ namespace GameHost
             var player = host.Player;
             var ped = player.Character;
             var weapons = string.Join(", ", ped.Weapons.All.Select(w => w.Hash + " " + w.Ammo));
-            Console.WriteLine("player: {0} at {1} heading {2:0.#}, health {3}, armour {4}, invincible {5}, wanted {6}, in {7}, weapons: {8}",
+            var hand = ped.Weapons.Current;
+            Console.WriteLine("player: {0} at {1} heading {2:0.#}, health {3}, armour {4}, invincible {5}, wanted {6}, in {7}, weapons: {8}, in hand: {9}",
                 ped.Model, ped.Position, ped.Heading, ped.Health, ped.Armor, ped.IsInvincible, player.WantedLevel,
-                ped.IsInVehicle() ? ped.CurrentVehicle.ToString() : "no vehicle", weapons == "" ? "none" : weapons);
+                ped.IsInVehicle() ? ped.CurrentVehicle.ToString() : "no vehicle", weapons == "" ? "none" : weapons,
+                hand.Hash == WeaponHash.Unarmed ? "nothing" : hand.Hash + " " + hand.Ammo);
             foreach (var v in host.Vehicles)
             {
                 var doors = string.Join(" ", v.OpenDoors);
-                Console.WriteLine("{0} at {1} speed {2:0.#}, colours {3}/{4}, dirt {5:0.#}, open doors: {6}, invincible {7}, visible {8}, frozen {9}",
-                    v, v.Position, v.Speed, v.CustomPrimaryColor.Name, v.CustomSecondaryColor.Name, v.DirtLevel,
+                Console.WriteLine("{0} at {1} speed {2:0.#}, health {3}, colours {4}/{5}, dirt {6:0.#}, open doors: {7}, invincible {8}, visible {9}, frozen {10}",
+                    v, v.Position, v.Speed, v.Health, v.CustomPrimaryColor.Name, v.CustomSecondaryColor.Name, v.DirtLevel,
                     doors == "" ? "none" : doors, v.IsInvincible, v.IsVisible, v.FreezePosition);
             }
         }

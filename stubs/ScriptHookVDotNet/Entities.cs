@@ -71,7 +71,8 @@ namespace GTA
     {
         internal Ped(Model model, Vector3 position) : base(model, position)
         {
-            Health = 200;
+            // The v2-era API counts a ped's health from 0 (dead) to 100 (full): a new ped is full.
+            Health = 100;
         }
 
         public Vehicle CurrentVehicle { get; internal set; }
@@ -119,7 +120,7 @@ namespace GTA
         {
             var ped = World.Add(new Ped(model, Position));
             ped.CurrentVehicle = this;
-            ScriptHost.Record("created", "", ped);
+            ScriptHost.Record("created", "", ped, Position);
             return ped;
         }
     }
@@ -180,6 +181,11 @@ namespace GTA
                 All.Add(weapon = new Weapon(hash));
             }
             weapon.Ammo = ammoCount;
+            if (isAmmoLoaded)
+            {
+                // The stand-in knows no clip sizes: a loaded weapon holds all its rounds in the clip.
+                weapon.AmmoInClip = ammoCount;
+            }
             if (equipNow)
             {
                 current = weapon;

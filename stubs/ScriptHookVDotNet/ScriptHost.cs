@@ -91,8 +91,17 @@ namespace GTA
             }
         }
 
-        /// <summary>The player fires during the next frame.</summary>
-        public void Shoot() { Player.Character.IsShooting = true; }
+        /// <summary>The player fires during the next frame; the weapon in hand spends a round now.</summary>
+        public void Shoot()
+        {
+            var weapon = Player.Character.Weapons.Current;
+            if (weapon.Hash != WeaponHash.Unarmed && weapon.Ammo > 0)
+            {
+                weapon.Ammo--;
+                weapon.AmmoInClip--;
+            }
+            Player.Character.IsShooting = true;
+        }
 
         /// <summary>The player sounds the horn during the next frame.</summary>
         public void Horn() { Player.IsPressingHorn = true; }

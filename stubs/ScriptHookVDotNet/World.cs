@@ -1,6 +1,7 @@
 // Stand-in for the GTA V scripting API (ScriptHookVDotNet, v2-era): Game and World over a small
-// in-memory world. ScriptHost lays it anew: the player on foot at the origin, heading 0, with a
-// few cars, a motorbike and pedestrians around, as the street population the game provides.
+// in-memory world. ScriptHost lays it anew: the player on foot at the origin, heading 0, a pistol
+// in hand, with a few cars (the nearest dirty and dented), a motorbike and pedestrians around, as
+// the street population the game provides.
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -34,7 +35,8 @@ namespace GTA
             Entities = new List<Entity>();
             weather = Weather.ExtraSunny;
             Game.Player = new Player(Add(new Ped(PedHash.Franklin, new Vector3(0, 0, 0))));
-            Add(new Vehicle("Blista", new Vector3(4, 6, 0)));
+            Game.Player.Character.Weapons.Give(WeaponHash.Pistol, 12, true, true);
+            Add(new Vehicle("Blista", new Vector3(4, 6, 0)) { DirtLevel = 10, Health = 400 });
             Add(new Vehicle("Bati", new Vector3(-8, 10, 0)));
             Add(new Vehicle("Taxi", new Vector3(15, -20, 0)));
             Add(new Ped(PedHash.Business01AMY, new Vector3(3, -4, 0)));
@@ -56,7 +58,7 @@ namespace GTA
                 return null;
             }
             var vehicle = Add(new Vehicle(model, position));
-            ScriptHost.Record("created", "", vehicle);
+            ScriptHost.Record("created", "", vehicle, position);
             return vehicle;
         }
 
