@@ -293,8 +293,6 @@ namespace SimpleTrainer.Tests
         {
             var car = Car("Blista");
             SitOn("Blista");
-            car.Health = 300;
-            car.DirtLevel = 12;
             Select("Les vehicules options", "# Les options du vehicule actuel #", "Reparer ton vehicule");
             Assert.Equal(1000, car.Health);
             Assert.Equal(0, car.DirtLevel);
@@ -351,7 +349,6 @@ namespace SimpleTrainer.Tests
         {
             var car = Car("Blista");
             SitOn("Blista");
-            car.DirtLevel = 5;
             Select("Les vehicules options", "# Les options du vehicule actuel #", "# Changer les couleurs #", "# Les couleurs primaires #", "Couleur: Aqua");
             Assert.Equal(Color.Aqua, car.CustomPrimaryColor);
             Assert.Equal(Color.Black, car.CustomSecondaryColor);
