@@ -93,6 +93,10 @@ namespace GameHost
                 {
                     Console.WriteLine((i == menu.SelectedIndex ? "  > " : "    ") + menu.Items[i].Caption);
                 }
+                foreach (var under in host.Menus.Reverse().Skip(1))
+                {
+                    Console.WriteLine("menu under it: " + under.Caption);
+                }
             }
             var player = host.Player;
             var ped = player.Character;

@@ -75,7 +75,11 @@ namespace GTA
             Health = 100;
         }
 
-        public Vehicle CurrentVehicle { get; internal set; }
+        Vehicle current;
+
+        public Vehicle CurrentVehicle { get { return current; } internal set { current = value; LastVehicle = value ?? LastVehicle; } }
+        /// <summary>The vehicle the ped sat in last, still set once it has got out.</summary>
+        public Vehicle LastVehicle { get; private set; }
         public WeaponCollection Weapons { get; } = new WeaponCollection();
         public int Armor { get; set; }
         public bool IsShooting { get; internal set; }

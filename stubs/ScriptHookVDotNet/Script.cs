@@ -43,6 +43,9 @@ namespace GTA
         /// <summary>The menu shown on top, or null when none is shown.</summary>
         public Menu ActiveMenu => menus.Count == 0 ? null : menus[menus.Count - 1];
 
+        /// <summary>Every menu added and not closed, the one shown on top last.</summary>
+        internal IEnumerable<Menu> Menus => menus;
+
         public void AddMenu(Menu menu) { menus.Add(menu); }
 
         public void CloseAllMenus() { menus.Clear(); }

@@ -58,6 +58,9 @@ namespace GTA
         /// <summary>The menu shown on top, or null.</summary>
         public Menu Menu => Scripts.Select(s => s.View.ActiveMenu).FirstOrDefault(m => m != null);
 
+        /// <summary>Every menu in the scripts' views, the one on top last.</summary>
+        public IEnumerable<Menu> Menus => Scripts.SelectMany(s => s.View.Menus);
+
         internal static void Record(string kind, string text, Entity entity = null, params object[] args)
         {
             current?.Records.Add(new Record(kind, text, entity, args));
