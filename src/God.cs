@@ -37,9 +37,9 @@ namespace French_V___Simple_Trainer
                 {
                     UI.Notify("Mode Jesus : ~g~Activer ~s~| ~b~Utiliser le pave numerique.");
                 }
-                // Turning the mode off unfreezes only the entity being controlled at that moment.
-                // The ped flags are restored only on foot, since only the on-foot movement sets
-                // them.
+                // Turning the mode off unfreezes the entity being controlled at that moment; on
+                // foot, also the vehicle last flown, which would otherwise stay frozen. The ped
+                // flags are restored only on foot, since only the on-foot movement sets them.
                 if (ON_or_OFF == false)
                 {
                     if (!Game.Player.Character.IsInVehicle())
@@ -47,6 +47,7 @@ namespace French_V___Simple_Trainer
                         Game.Player.Character.FreezePosition = false;
                         Game.Player.Character.BlockPermanentEvents = false;
                         Game.Player.Character.CanPlayGestures = true;
+                        if (Game.Player.Character.LastVehicle != null) { Game.Player.Character.LastVehicle.FreezePosition = false; }
                     }
 
                     if (Game.Player.Character.IsInVehicle())

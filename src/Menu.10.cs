@@ -250,32 +250,26 @@ namespace French_V___Simple_Trainer
                         // pressing them does nothing.
                         if (Active_Menu != null)
                         {
-                            // primary_Page_04 replaces Active_Menu, so the two calls after it act
-                            // on the page just built rather than on this one. View.AddMenu
-                            // receives Active_Menu as it stands once primary_Page_04 returns.
+                            // primary_Page_04 closes this page, then builds, formats and shows page
+                            // 04 itself.
                             primary_Page_04();
-                            Format_Menu();
-                            View.AddMenu(Active_Menu);
                         }
                     }),
                     new MenuButton("Retour a la page principale", () =>
                     {
                         if (Active_Menu != null)
                         {
-                            // Same order as the page 04 link: build the target menu, then format
-                            // it, then hand it to View.
-                            All_vehicles_Menu_Principal(); Format_Menu();
-                            View.AddMenu(Active_Menu);
+                            // Same as the page 04 link: the target method builds and shows its own
+                            // menu.
+                            All_vehicles_Menu_Principal();
                         }
                     }),
                     new MenuButton("Retour sur le menu principal", () =>
                     {
                         if (Active_Menu != null)
                         {
-                            // Same order again, leading to the main menu instead of the vehicle
-                            // menu.
-                            Main_Menu(); Format_Menu();
-                            View.AddMenu(Active_Menu);
+                            // Same again, leading to the main menu instead of the vehicle menu.
+                            Main_Menu();
                         }
                     })
                 }
@@ -513,8 +507,6 @@ namespace French_V___Simple_Trainer
                             // rather than reopening an old instance, so any change to that page's
                             // list shows up here too.
                             primary_Page_05();
-                            Format_Menu();
-                            View.AddMenu(Active_Menu);
                         }
                     }),
                     new MenuButton("Retour a la page principale", () =>
@@ -522,8 +514,7 @@ namespace French_V___Simple_Trainer
                         if (Active_Menu != null)
                         {
                             // Leads to the vehicle menu, the page these colour lists hang from.
-                            All_vehicles_Menu_Principal(); Format_Menu();
-                            View.AddMenu(Active_Menu);
+                            All_vehicles_Menu_Principal();
                         }
                     }),
                     new MenuButton("Retour sur le menu principal", () =>
@@ -532,8 +523,7 @@ namespace French_V___Simple_Trainer
                         {
                             // Leads all the way back to the trainer's main menu, skipping the
                             // vehicle menu.
-                            Main_Menu(); Format_Menu();
-                            View.AddMenu(Active_Menu);
+                            Main_Menu();
                         }
                     })
                 }

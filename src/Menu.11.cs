@@ -159,11 +159,6 @@ namespace French_V___Simple_Trainer
 			    {
                     // This back button leads to the page before this one in the primary list.
                     primary_Page_06();
-                    // This formatting and the AddMenu below act on whatever Active_Menu holds
-                    // after the page method returns.
-                    Format_Menu();
-
-                    View.AddMenu(Active_Menu);
                 }
 			}),
             new MenuButton("Retour a la page principale", () =>
@@ -174,9 +169,6 @@ namespace French_V___Simple_Trainer
                     // Goes to the page built by All_vehicles_Menu_Principal. The next button goes
                     // to Main_Menu instead.
                     All_vehicles_Menu_Principal();
-                    Format_Menu();
-
-                    View.AddMenu(Active_Menu);
                 }
 			}),
             new MenuButton("Retour sur le menu principal", () =>
@@ -187,9 +179,6 @@ namespace French_V___Simple_Trainer
                     // Main_Menu is the target of "Retour sur le menu principal" on every colour
                     // page.
                     Main_Menu();
-                    Format_Menu();
-
-                    View.AddMenu(Active_Menu);
                 }
 			})
             });
@@ -225,11 +214,8 @@ namespace French_V___Simple_Trainer
                 if (Active_Menu != null)
 			    {
                     // primary_Page_07 closes this page, puts page 07 into Active_Menu, formats it
-                    // and shows it itself. The two calls below then act on that new Active_Menu.
+                    // and shows it itself.
                     primary_Page_07();
-                    Format_Menu();
-
-                    View.AddMenu(Active_Menu);
                 }
 			}),
             new MenuButton("Retour a la page principale", () =>
@@ -240,9 +226,6 @@ namespace French_V___Simple_Trainer
                     // Goes to the page built by All_vehicles_Menu_Principal rather than to
                     // Main_Menu.
                     All_vehicles_Menu_Principal();
-                    Format_Menu();
-
-                    View.AddMenu(Active_Menu);
                 }
 			}),
             new MenuButton("Retour sur le menu principal", () =>
@@ -252,9 +235,6 @@ namespace French_V___Simple_Trainer
                 {
                     // Main_Menu is the target of "Retour sur le menu principal" here too.
                     Main_Menu();
-                    Format_Menu();
-
-                    View.AddMenu(Active_Menu);
                 }
             })
             });
@@ -413,9 +393,6 @@ namespace French_V___Simple_Trainer
                     // The way back from the first secondary page leads to
                     // All_vehicles_Menu_Principal, because there is no earlier colour page.
                     All_vehicles_Menu_Principal();
-                    Format_Menu();
-
-                    View.AddMenu(Active_Menu);
                 }
 			}),
             new MenuButton("Retour sur le menu principal", () =>
@@ -425,9 +402,6 @@ namespace French_V___Simple_Trainer
 			    {
                     // Main_Menu is the target of "Retour sur le menu principal" on this page too.
                     Main_Menu();
-                    Format_Menu();
-
-                    View.AddMenu(Active_Menu);
                 }
 			})
             });

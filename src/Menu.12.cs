@@ -142,11 +142,9 @@ namespace French_V___Simple_Trainer
 			// The return buttons rebuild a menu only while Active_Menu is set.
 			if (Active_Menu != null)
 			{
-				// secondary_Main_Page replaces Active_Menu, so the Format_Menu and View.AddMenu
-				// calls below act on the menu it leaves there, not on page 02.
+				// secondary_Main_Page replaces Active_Menu with page 01, formats it and adds it to
+				// the view itself.
 				secondary_Main_Page();
-				Format_Menu();
-				View.AddMenu(Active_Menu);
 			}}), 
 			new GTA.MenuButton("Retour a la page principale", () =>
 			{
@@ -155,8 +153,6 @@ namespace French_V___Simple_Trainer
 				// All_vehicles_Menu_Principal goes straight back to the vehicle menu and skips any
 				// other colour page.
 				All_vehicles_Menu_Principal();
-				Format_Menu();
-				View.AddMenu(Active_Menu);
 			}}), 
 			new GTA.MenuButton("Retour sur le menu principal", () =>
 			{
@@ -165,8 +161,6 @@ namespace French_V___Simple_Trainer
 				// Main_Menu leaves the vehicle menus entirely and replaces Active_Menu with the
 				// top-level menu.
 				Main_Menu();
-				Format_Menu();
-				View.AddMenu(Active_Menu);
 			}})
 			
 			);
@@ -304,26 +298,20 @@ namespace French_V___Simple_Trainer
 				// Going back rebuilds page 02 from scratch through secondary_Page_02, which closes
 				// this page itself before replacing Active_Menu.
 				secondary_Page_02();
-				Format_Menu();
-				View.AddMenu(Active_Menu);
 			}}), 
 			new GTA.MenuButton("Retour a la page principale", () =>
 			{
 			if (Active_Menu != null)
 			{
-				// Like the other return buttons, this one replaces Active_Menu before the two
-				// calls below.
+				// Like the other return buttons, this one leaves the page shown to the method it
+				// calls.
 				All_vehicles_Menu_Principal();
-				Format_Menu();
-				View.AddMenu(Active_Menu);
 			}}), 
 			new GTA.MenuButton("Retour sur le menu principal", () =>
 			{
 			if (Active_Menu != null)
 			{
 				Main_Menu();
-				Format_Menu();
-				View.AddMenu(Active_Menu);
 			}})
 			
 			);

@@ -330,12 +330,6 @@ namespace French_V___Simple_Trainer
                         // on retourne au menu precedent
                         secondary_Page_03 ();
 
-                        // on le formate
-                        Format_Menu();
-
-                        // on le met a jour avec les nouvelles valeurs
-                        View.AddMenu( Active_Menu );
-
                     }
                 }),
 
@@ -348,12 +342,6 @@ namespace French_V___Simple_Trainer
 
                         // on cree notre menu principal
                         All_vehicles_Menu_Principal ();
-
-                        // on le formate
-                        Format_Menu();
-
-                        // on le met a jour avec les nouvelles valeurs
-                        View.AddMenu( Active_Menu );
 
                     }
                 }),
@@ -368,12 +356,6 @@ namespace French_V___Simple_Trainer
 
                         // on cree notre menu principal
                         Main_Menu ();
-
-                        // on le formate
-                        Format_Menu();
-
-                        // on le met a jour avec les nouvelles valeurs
-                        View.AddMenu( Active_Menu );
 
                     }
                 })
@@ -700,12 +682,6 @@ namespace French_V___Simple_Trainer
                         // on retourne au menu precedent
                         secondary_Page_04 ();
 
-                        // on le formate
-                        Format_Menu();
-
-                        // on le met a jour avec les nouvelles valeurs
-                        View.AddMenu( Active_Menu );
-
                     }
                 }),
 
@@ -718,12 +694,6 @@ namespace French_V___Simple_Trainer
 
                         // on cree notre menu principal
                         All_vehicles_Menu_Principal ();
-
-                        // on le formate
-                        Format_Menu();
-
-                        // on le met a jour avec les nouvelles valeurs
-                        View.AddMenu( Active_Menu );
 
                     }
                 }),
@@ -738,12 +708,6 @@ namespace French_V___Simple_Trainer
 
                         // on cree notre menu principal
                         Main_Menu ();
-
-                        // on le formate
-                        Format_Menu();
-
-                        // on le met a jour avec les nouvelles valeurs
-                        View.AddMenu( Active_Menu );
 
                     }
                 })

@@ -49,11 +49,9 @@ namespace French_V___Simple_Trainer
             {
                 if (Active_Menu != null)
                 {
-                    // page() assigns a new Active_Menu, so Format_Menu and AddMenu below act on
-                    // the page just built, not on the one the button came from.
+                    // page() closes this menu, then builds, formats and adds the page it stands
+                    // for.
                     page();
-                    Format_Menu();
-                    View.AddMenu(Active_Menu);
                 }
             });
         }

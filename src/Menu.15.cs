@@ -58,17 +58,8 @@ namespace French_V___Simple_Trainer
                                            if (Active_Menu != null)
                                            {
                                                // Replaces Active_Menu with a freshly built page 02,
-                                               // so the two calls below act on that new menu, not
-                                               // on the one holding this button.
+                                               // which formats and adds itself.
                                                All_vehicles_Menu_Page_02();
-                                               
-                                               // Must come after the page call: called earlier, it
-                                               // would act on page 03, which the call then replaces
-                                               // in Active_Menu.
-                                               Format_Menu();
-                                               // Active_Menu here is the page 02 menu set by the
-                                               // call above.
-                                               View.AddMenu(Active_Menu);
                                            }
                                        }),
                                        
@@ -80,11 +71,6 @@ namespace French_V___Simple_Trainer
                                                // only the target differs, the first page of the
                                                // vehicle list.
                                                All_vehicles_Menu_Principal();
-                                               
-                                               // Runs on the list's first page, which the call
-                                               // above has just stored in Active_Menu.
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        }),
                                        
@@ -92,15 +78,9 @@ namespace French_V___Simple_Trainer
                                        {
                                            if (Active_Menu != null)
                                            {
-                                               // Leaves the vehicle pages for the main menu; the
-                                               // guard and the order of the two calls below follow
-                                               // the same rule as the other return links.
+                                               // Leaves the vehicle pages for the main menu, with
+                                               // the same guard as the other return links.
                                                Main_Menu();
-                                               
-                                               // Acts on the main menu, which the call above has
-                                               // just stored in Active_Menu.
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        })
                                        );
@@ -158,13 +138,8 @@ namespace French_V___Simple_Trainer
                                            // press is ignored.
                                            if (Active_Menu != null)
                                            {
-                                               // Rebuilds page 03 and stores it in Active_Menu
-                                               // before the two calls below run.
+                                               // Rebuilds page 03, which formats and adds itself.
                                                All_vehicles_Menu_Page_03();
-                                               
-                                               // Acts on the rebuilt page 03, not on page 04.
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        }),
                                        
@@ -173,9 +148,6 @@ namespace French_V___Simple_Trainer
                                            if (Active_Menu != null)
                                            {
                                                All_vehicles_Menu_Principal();
-                                               
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        }),
                                        
@@ -184,9 +156,6 @@ namespace French_V___Simple_Trainer
                                            if (Active_Menu != null)
                                            {
                                                Main_Menu();
-                                               
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        })
                                        );
@@ -239,13 +208,8 @@ namespace French_V___Simple_Trainer
                                            // skipped.
                                            if (Active_Menu != null)
                                            {
-                                               // Rebuilds page 04 into Active_Menu; the calls after
-                                               // it depend on that order.
+                                               // Rebuilds page 04 into Active_Menu and shows it.
                                                All_vehicles_Menu_Page_04();
-                                               
-                                               // Acts on the page 04 menu stored by the call above.
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        }),
                                        
@@ -254,9 +218,6 @@ namespace French_V___Simple_Trainer
                                            if (Active_Menu != null)
                                            {
                                                All_vehicles_Menu_Principal();
-                                               
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        }),
                                        
@@ -265,9 +226,6 @@ namespace French_V___Simple_Trainer
                                            if (Active_Menu != null)
                                            {
                                                Main_Menu();
-                                               
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        })
                                        );
@@ -320,13 +278,9 @@ namespace French_V___Simple_Trainer
                                            // press.
                                            if (Active_Menu != null)
                                            {
-                                               // Stores a rebuilt page 05 in Active_Menu before the
-                                               // follow-up calls.
+                                               // Stores a rebuilt page 05 in Active_Menu and shows
+                                               // it.
                                                All_vehicles_Menu_Page_05();
-                                               
-                                               // Acts on the rebuilt page 05.
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        }),
                                        
@@ -335,9 +289,6 @@ namespace French_V___Simple_Trainer
                                            if (Active_Menu != null)
                                            {
                                                All_vehicles_Menu_Principal();
-                                               
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        }),
                                        
@@ -346,9 +297,6 @@ namespace French_V___Simple_Trainer
                                            if (Active_Menu != null)
                                            {
                                                Main_Menu();
-                                               
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        })
                                        );
@@ -401,13 +349,8 @@ namespace French_V___Simple_Trainer
                                            // press into a no-op.
                                            if (Active_Menu != null)
                                            {
-                                               // Rebuilds page 06 into Active_Menu; the calls below
-                                               // must stay after it.
+                                               // Rebuilds page 06 into Active_Menu and shows it.
                                                All_vehicles_Menu_Page_06();
-                                               
-                                               // Acts on the rebuilt page 06.
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        }),
                                        
@@ -416,9 +359,6 @@ namespace French_V___Simple_Trainer
                                            if (Active_Menu != null)
                                            {
                                                All_vehicles_Menu_Principal();
-                                               
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        }),
                                        
@@ -427,9 +367,6 @@ namespace French_V___Simple_Trainer
                                            if (Active_Menu != null)
                                            {
                                                Main_Menu();
-                                               
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        })
                                        );
@@ -482,13 +419,9 @@ namespace French_V___Simple_Trainer
                                            // time.
                                            if (Active_Menu != null)
                                            {
-                                               // Stores a rebuilt page 07 in Active_Menu before
-                                               // formatting and adding.
+                                               // Stores a rebuilt page 07 in Active_Menu and shows
+                                               // it.
                                                All_vehicles_Menu_Page_07();
-                                               
-                                               // Acts on the rebuilt page 07.
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        }),
                                        
@@ -497,9 +430,6 @@ namespace French_V___Simple_Trainer
                                            if (Active_Menu != null)
                                            {
                                                All_vehicles_Menu_Principal();
-                                               
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        }),
                                        
@@ -508,9 +438,6 @@ namespace French_V___Simple_Trainer
                                            if (Active_Menu != null)
                                            {
                                                Main_Menu();
-                                               
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        })
                                        );
@@ -561,13 +488,8 @@ namespace French_V___Simple_Trainer
                                            // menu is assigned.
                                            if (Active_Menu != null)
                                            {
-                                               // Rebuilds page 08 into Active_Menu, which the two
-                                               // calls below then use.
+                                               // Rebuilds page 08 into Active_Menu and shows it.
                                                All_vehicles_Menu_Page_08();
-                                               
-                                               // Acts on the rebuilt page 08.
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        }),
                                        
@@ -576,9 +498,6 @@ namespace French_V___Simple_Trainer
                                            if (Active_Menu != null)
                                            {
                                                All_vehicles_Menu_Principal();
-                                               
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        }),
                                        
@@ -587,9 +506,6 @@ namespace French_V___Simple_Trainer
                                            if (Active_Menu != null)
                                            {
                                                Main_Menu();
-                                               
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        })
                                        );
@@ -642,13 +558,9 @@ namespace French_V___Simple_Trainer
                                            // state untouched.
                                            if (Active_Menu != null)
                                            {
-                                               // Stores a rebuilt page 09 in Active_Menu ahead of
-                                               // the follow-up calls.
+                                               // Stores a rebuilt page 09 in Active_Menu and shows
+                                               // it.
                                                All_vehicles_Menu_Page_09();
-                                               
-                                               // Acts on the rebuilt page 09.
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        }),
                                        
@@ -657,9 +569,6 @@ namespace French_V___Simple_Trainer
                                            if (Active_Menu != null)
                                            {
                                                All_vehicles_Menu_Principal();
-                                               
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        }),
                                        
@@ -668,9 +577,6 @@ namespace French_V___Simple_Trainer
                                            if (Active_Menu != null)
                                            {
                                                Main_Menu();
-                                               
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        })
                                        );
@@ -724,13 +630,8 @@ namespace French_V___Simple_Trainer
                                            // press.
                                            if (Active_Menu != null)
                                            {
-                                               // Rebuilds page 10 into Active_Menu; the order of
-                                               // the calls below depends on it.
+                                               // Rebuilds page 10 into Active_Menu and shows it.
                                                All_vehicles_Menu_Page_10();
-                                               
-                                               // Acts on the rebuilt page 10.
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        }),
                                        
@@ -739,9 +640,6 @@ namespace French_V___Simple_Trainer
                                            if (Active_Menu != null)
                                            {
                                                All_vehicles_Menu_Principal();
-                                               
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        }),
                                        
@@ -750,9 +648,6 @@ namespace French_V___Simple_Trainer
                                            if (Active_Menu != null)
                                            {
                                                Main_Menu();
-                                               
-                                               Format_Menu();
-                                               View.AddMenu(Active_Menu);
                                            }
                                        })
                                        );

@@ -41,9 +41,9 @@ new MenuButton("Donner Ruffian", () => { v_Model("Ruffian"); }),
 new MenuButton("Donner Ruiner", () => { v_Model("Ruiner"); }),
 new MenuButton("Donner Rumpo", () => { v_Model("Rumpo"); }),
 
-new MenuButton("Retour a la page: 11", () => { if (Active_Menu != null) { { All_vehicles_Menu_Page_11(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
-new MenuButton("Retour a la page principale", () => { if (Active_Menu != null) { { All_vehicles_Menu_Principal(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
-new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) { { Main_Menu(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
+new MenuButton("Retour a la page: 11", () => { if (Active_Menu != null) { { All_vehicles_Menu_Page_11(); } } }),
+new MenuButton("Retour a la page principale", () => { if (Active_Menu != null) { { All_vehicles_Menu_Principal(); } } }),
+new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) { { Main_Menu(); } } }),
 
             });
             // Format_Menu runs before AddMenu, so the menu is already styled when it is shown.
@@ -77,9 +77,9 @@ new MenuButton("Donner Sentinel2", () => { v_Model("Sentinel2"); }),
 new MenuButton("Donner Serrano", () => { v_Model("Serrano"); }),
 new MenuButton("Donner Shamal", () => { v_Model("Shamal"); }),
 
-new MenuButton("Retour a la page: 12", () => { if (Active_Menu != null) { { All_vehicles_Menu_Page_12(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
-new MenuButton("Retour a la page principale", () => { if (Active_Menu != null) { { All_vehicles_Menu_Principal(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
-new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) { { Main_Menu(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
+new MenuButton("Retour a la page: 12", () => { if (Active_Menu != null) { { All_vehicles_Menu_Page_12(); } } }),
+new MenuButton("Retour a la page principale", () => { if (Active_Menu != null) { { All_vehicles_Menu_Principal(); } } }),
+new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) { { Main_Menu(); } } }),
 
             });
             Format_Menu(); View.AddMenu(Active_Menu);
@@ -112,9 +112,9 @@ new MenuButton("Donner Stratum", () => { v_Model("Stratum"); }),
 new MenuButton("Donner Stretch", () => { v_Model("Stretch"); }),
 new MenuButton("Donner Stunt", () => { v_Model("Stunt"); }),
 
-new MenuButton("Retour a la page: 13", () => { if (Active_Menu != null) { { All_vehicles_Menu_Page_13(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
-new MenuButton("Retour a la page principale", () => { if (Active_Menu != null) { { All_vehicles_Menu_Principal(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
-new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) { { Main_Menu(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
+new MenuButton("Retour a la page: 13", () => { if (Active_Menu != null) { { All_vehicles_Menu_Page_13(); } } }),
+new MenuButton("Retour a la page principale", () => { if (Active_Menu != null) { { All_vehicles_Menu_Principal(); } } }),
+new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) { { Main_Menu(); } } }),
 
             });
             Format_Menu(); View.AddMenu(Active_Menu);
@@ -147,9 +147,9 @@ new MenuButton("Donner Titan", () => { v_Model("Titan"); }),
 new MenuButton("Donner Tornado", () => { v_Model("Tornado"); }),
 new MenuButton("Donner Tornado2", () => { v_Model("Tornado2"); }),
 
-new MenuButton("Retour a la page: 14", () => { if (Active_Menu != null) { { All_vehicles_Menu_Page_14(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
-new MenuButton("Retour a la page principale", () => { if (Active_Menu != null) { { All_vehicles_Menu_Principal(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
-new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) { { Main_Menu(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
+new MenuButton("Retour a la page: 14", () => { if (Active_Menu != null) { { All_vehicles_Menu_Page_14(); } } }),
+new MenuButton("Retour a la page principale", () => { if (Active_Menu != null) { { All_vehicles_Menu_Principal(); } } }),
+new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) { { Main_Menu(); } } }),
 
             });
             Format_Menu(); View.AddMenu(Active_Menu);
@@ -182,9 +182,9 @@ new MenuButton("Donner TRFlat", () => { v_Model("TRFlat"); }),
 new MenuButton("Donner TriBike", () => { v_Model("TriBike"); }),
 new MenuButton("Donner TriBike2", () => { v_Model("TriBike2"); }),
 
-new MenuButton("Retour a la page: 15", () => { if (Active_Menu != null) { { All_vehicles_Menu_Page_15(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
-new MenuButton("Retour a la page principale", () => { if (Active_Menu != null) { { All_vehicles_Menu_Principal(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
-new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) { { Main_Menu(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
+new MenuButton("Retour a la page: 15", () => { if (Active_Menu != null) { { All_vehicles_Menu_Page_15(); } } }),
+new MenuButton("Retour a la page principale", () => { if (Active_Menu != null) { { All_vehicles_Menu_Principal(); } } }),
+new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) { { Main_Menu(); } } }),
 
             });
             Format_Menu(); View.AddMenu(Active_Menu);
@@ -217,9 +217,9 @@ new MenuButton("Donner Washington", () => { v_Model("Washington"); }),
 new MenuButton("Donner Youga", () => { v_Model("Youga"); }),
 new MenuButton("Donner Zentorno", () => { v_Model("Zentorno"); }),
 
-new MenuButton("Retour a la page: 16", () => { if (Active_Menu != null) { { All_vehicles_Menu_Page_16(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
-new MenuButton("Retour a la page principale", () => { if (Active_Menu != null) { { All_vehicles_Menu_Principal(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
-new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) { { Main_Menu(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
+new MenuButton("Retour a la page: 16", () => { if (Active_Menu != null) { { All_vehicles_Menu_Page_16(); } } }),
+new MenuButton("Retour a la page principale", () => { if (Active_Menu != null) { { All_vehicles_Menu_Principal(); } } }),
+new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) { { Main_Menu(); } } }),
 
             });
             Format_Menu(); View.AddMenu(Active_Menu);
@@ -237,9 +237,9 @@ new MenuButton("Donner Zion", () => { v_Model("Zion"); }),
 new MenuButton("Donner Zion2", () => { v_Model("Zion2"); }),
 new MenuButton("Donner Ztype", () => { v_Model("Ztype"); }),
 
-new MenuButton("Retour a la page: 17", () => { if (Active_Menu != null) { { All_vehicles_Menu_Page_17(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
-new MenuButton("Retour a la page principale", () => { if (Active_Menu != null) { { All_vehicles_Menu_Principal(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
-new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) { { Main_Menu(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
+new MenuButton("Retour a la page: 17", () => { if (Active_Menu != null) { { All_vehicles_Menu_Page_17(); } } }),
+new MenuButton("Retour a la page principale", () => { if (Active_Menu != null) { { All_vehicles_Menu_Principal(); } } }),
+new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) { { Main_Menu(); } } }),
 
             });
             Format_Menu(); View.AddMenu(Active_Menu);
@@ -282,7 +282,8 @@ new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) 
             // referenced here.
             v_Model_Vehicle = World.CreateVehicle(new Model(My_model_v), pos);
             // Copying the player's heading makes the new vehicle face the same way as the player.
-            v_Model_Vehicle.Heading = Game.Player.Character.Heading;
+            // CreateVehicle gives null when the model does not load, and then nothing spawns.
+            if (v_Model_Vehicle != null) { v_Model_Vehicle.Heading = Game.Player.Character.Heading; }
         }
 
         /// <summary>
@@ -293,7 +294,7 @@ new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) 
             Close_Menu();
             Active_Menu = new GTA.Menu("Les pietons options (page: principale)", new MenuItem[] {
 
-new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) { { Main_Menu(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
+new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) { { Main_Menu(); } } }),
 
             });
             Format_Menu(); View.AddMenu(Active_Menu);
@@ -315,7 +316,7 @@ new MenuButton("> Champ de force (les vehicules & pietons) <", () => { ON_or_OFF
 new MenuButton("> Deserter les rues (les vehicules & pietons) <", () => { ON_or_OFF_Remover = !ON_or_OFF_Remover; if (ON_or_OFF_Remover) { UI.Notify("Deserter les rues: ~g~Activer"); } else { UI.Notify("Deserter les rues: ~r~Desactiver"); } }),
 new MenuButton("> Armageddon <", () => { ON_or_OFF_Armageddon = !ON_or_OFF_Armageddon; if (ON_or_OFF_Armageddon) { UI.Notify("Armageddon: ~g~Activer"); } else { UI.Notify("Armageddon: ~r~Desactiver"); } }),
 
-new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) { { Main_Menu(); Format_Menu(); View.AddMenu(Active_Menu); } } }),
+new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) { { Main_Menu(); } } }),
 
             });
             Format_Menu(); View.AddMenu(Active_Menu);
@@ -475,8 +476,6 @@ new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) 
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 

@@ -138,12 +138,8 @@ namespace French_V___Simple_Trainer
         {
             if (Active_Menu != null)
             {
-                // The page is built first, then formatted, then pushed. View.AddMenu receives
-                // whatever Active_Menu holds after both calls, so moving AddMenu earlier would
-                // push the menu before the page builder and Format_Menu have acted on it.
+                // All_models_a_Menu_Page builds, formats and pushes page 1 itself.
                 All_models_a_Menu_Page();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         /// <summary>
@@ -158,22 +154,18 @@ namespace French_V___Simple_Trainer
 
                 //Player Menu
                 Player_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
 
             }
         }
         /// <summary>
-        /// Returns to the main menu, with the same null guard and the same build, format, push
-        /// order. Browse_Main_menu01 and Browse_Main_menu02 repeat this body.
+        /// Returns to the main menu, with the same null guard. Browse_Main_menu01 and
+        /// Browse_Main_menu02 repeat this body.
         /// </summary>
         private void Browse_Main_menu()
         {
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         private static void Set_Player_Model_390()
@@ -424,11 +416,8 @@ namespace French_V___Simple_Trainer
         {
             if (Active_Menu != null)
             {
-                // The page builder has to run before Format_Menu and View.AddMenu, for the same
-                // reason as on page 1.
+                // The page builder formats and pushes page 2 itself, as on page 1.
                 All_models_a_Menu_Page_02();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         /// <summary>
@@ -442,8 +431,6 @@ namespace French_V___Simple_Trainer
 
                 //Player Menu
                 Player_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
 
             }
         }
@@ -455,8 +442,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         private static void Set_Player_Model_413()
@@ -708,8 +693,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_models_a_Menu_Page_03();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         /// <summary>
@@ -722,8 +705,6 @@ namespace French_V___Simple_Trainer
 
                 //Player Menu
                 Player_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
 
             }
         }
@@ -735,8 +716,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         private static void Set_Player_Model_436()

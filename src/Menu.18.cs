@@ -182,10 +182,6 @@ namespace French_V___Simple_Trainer
                 // This only runs when Active_Menu is already set. If it is null, the next-page
                 // button of page 03 does nothing.
                 All_models_a_Menu_Page_04();
-                // Format_Menu runs after the page builder and before AddMenu, so the view receives
-                // the menu only after it has been formatted.
-                Format_Menu ();
-                View.AddMenu (Active_Menu);
             }    
         }
         /// <summary>
@@ -195,11 +191,9 @@ namespace French_V___Simple_Trainer
         private void Show_Player_Menu_From_Page_03 () {
             //call methods
             if (Active_Menu != null) {
-                // This has the same null guard and the same build, format, add order as the
-                // next-page handler, but it builds the player menu.
+                // This has the same null guard as the next-page handler, but it builds the player
+                // menu.
                 Player_Menu_Principal();
-                Format_Menu ();
-                View.AddMenu (Active_Menu);
             }    
         }
 
@@ -211,8 +205,6 @@ namespace French_V___Simple_Trainer
             //call methods
             if (Active_Menu != null) {
                 Main_Menu ();
-                Format_Menu ();
-                View.AddMenu (Active_Menu);
             }    
         }
         //#######################
@@ -449,8 +441,6 @@ namespace French_V___Simple_Trainer
                 // This is the next-page button handler of page 04, which leads to page 05. Like
                 // the others, it does nothing when Active_Menu is null.
                 All_models_a_Menu_Page_05();
-                Format_Menu ();
-                View.AddMenu (Active_Menu);
             }    
         }
         /// <summary>
@@ -461,8 +451,6 @@ namespace French_V___Simple_Trainer
             //call methods
             if (Active_Menu != null) {
                 Player_Menu_Principal();
-                Format_Menu ();
-                View.AddMenu (Active_Menu);
             }    
         }
 
@@ -474,8 +462,6 @@ namespace French_V___Simple_Trainer
             //call methods
             if (Active_Menu != null) {
                 Main_Menu ();
-                Format_Menu ();
-                View.AddMenu (Active_Menu);
             }    
         }
         //#######################
@@ -716,8 +702,6 @@ namespace French_V___Simple_Trainer
                 // This is the next-page button handler of page 05, which leads to page 06. Like
                 // the others, it does nothing when Active_Menu is null.
                 All_models_a_Menu_Page_06();
-                Format_Menu ();
-                View.AddMenu (Active_Menu);
             }    
         }
         /// <summary>
@@ -728,8 +712,6 @@ namespace French_V___Simple_Trainer
             //call methods
             if (Active_Menu != null) {
                 Player_Menu_Principal();
-                Format_Menu ();
-                View.AddMenu (Active_Menu);
             }    
         }
 
@@ -741,8 +723,6 @@ namespace French_V___Simple_Trainer
             //call methods
             if (Active_Menu != null) {
                 Main_Menu ();
-                Format_Menu ();
-                View.AddMenu (Active_Menu);
             }    
         }
         //#######################

@@ -261,11 +261,9 @@ namespace French_V___Simple_Trainer
         {
             if(Active_Menu != null)
             {
-                // The page builder runs first, then Format_Menu, and only then is Active_Menu
-                // handed to View. The same order is used in every navigation method here.
+                // The page builder formats page 07 and hands it to View itself, as in every
+                // navigation method here.
                 All_models_a_Menu_Page_07();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -278,8 +276,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Player_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -292,8 +288,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -633,8 +627,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Player_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -646,8 +638,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -800,8 +790,6 @@ namespace French_V___Simple_Trainer
              if (Active_Menu != null)
             {
                 All_models_b_Menu_Page();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -813,8 +801,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Player_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -826,8 +812,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
     }

@@ -27,18 +27,18 @@ namespace French_V___Simple_Trainer // _________________ Affichage du menu princ
                 UI.Notify("French V - Simple Trainer : ~r~Desactiver");
             }
             
-            if(e.KeyCode == Keys.NumPad8)
+            if(e.KeyCode == Keys.NumPad8 && Active_Menu != null)
             {
                 Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", false);
                 Active_Menu.OnChangeItem(false);
             }
             
-            if(e.KeyCode == Keys.NumPad2) 
+            if(e.KeyCode == Keys.NumPad2 && Active_Menu != null) 
             {
                 Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", false);
                 Active_Menu.OnChangeItem(true);
             }
-            if (e.KeyCode == Keys.NumPad5)
+            if (e.KeyCode == Keys.NumPad5 && Active_Menu != null)
             {
                 Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", false);
                 Active_Menu.OnOpen();
@@ -50,7 +50,7 @@ namespace French_V___Simple_Trainer // _________________ Affichage du menu princ
                 if(Active_Menu != null) 
                 {
                     Function.Call(Hash.PLAY_SOUND_FRONTEND, -1, "NAV_UP_DOWN", "HUD_FRONTEND_DEFAULT_SOUNDSET", false);
-                    Main_Menu(); Format_Menu(); View.AddMenu(Active_Menu);
+                    Main_Menu();
                 }
             }
             if(e.KeyCode == Keys.Delete) 
@@ -98,7 +98,7 @@ namespace French_V___Simple_Trainer // _________________ Affichage du menu princ
                         Function.Call(Hash._SET_BLACKOUT, false); UI.Notify("Panne d'electricite: ~r~Desactiver");
                     }
                 }),
-                new MenuButton("Retour sur le menu principal", () => { if(Active_Menu != null) { Main_Menu(); Format_Menu(); View.AddMenu(Active_Menu); } })
+                new MenuButton("Retour sur le menu principal", () => { if(Active_Menu != null) { Main_Menu(); } })
                 );
             Format_Menu();
             View.AddMenu(Active_Menu);
@@ -116,8 +116,8 @@ namespace French_V___Simple_Trainer // _________________ Affichage du menu princ
                 new MenuButton("Mettre le temps du jeu sur: 16:00", () => { Function.Call(Hash.SET_CLOCK_TIME, 16, 0, 0); }),
                 new MenuButton("Mettre le temps du jeu sur: 20:00", () => { Function.Call(Hash.SET_CLOCK_TIME, 20, 0, 0); }),
 
-                new MenuButton("Retour a la page principale", () => { if(Active_Menu != null) { World_Menu_Principal(); Format_Menu(); View.AddMenu(Active_Menu); } }),
-                new MenuButton("Retour sur le menu principal", () => { if(Active_Menu != null) { Main_Menu(); Format_Menu(); View.AddMenu(Active_Menu); } })
+                new MenuButton("Retour a la page principale", () => { if(Active_Menu != null) { World_Menu_Principal(); } }),
+                new MenuButton("Retour sur le menu principal", () => { if(Active_Menu != null) { Main_Menu(); } })
                 );
             Format_Menu();
             View.AddMenu(Active_Menu);
@@ -142,8 +142,8 @@ namespace French_V___Simple_Trainer // _________________ Affichage du menu princ
                 new MenuButton("Temps: Snowlight", () => { World.Weather = GTA.Weather.Snowlight; }),
                 new MenuButton("Temps: ThunderStorm", () => { World.Weather = GTA.Weather.ThunderStorm; }),
 
-                new MenuButton("Retour a la page principale", () => { if(Active_Menu != null) { World_Menu_Principal(); Format_Menu(); View.AddMenu(Active_Menu); } }),
-                new MenuButton("Retour sur le menu principal", () => { if(Active_Menu != null) { Main_Menu(); Format_Menu(); View.AddMenu(Active_Menu); } })
+                new MenuButton("Retour a la page principale", () => { if(Active_Menu != null) { World_Menu_Principal(); } }),
+                new MenuButton("Retour sur le menu principal", () => { if(Active_Menu != null) { Main_Menu(); } })
                 );
             Format_Menu();
             View.AddMenu(Active_Menu);
@@ -155,7 +155,7 @@ namespace French_V___Simple_Trainer // _________________ Affichage du menu princ
                 new MenuButton("# Se teleporter #", All_positions_Menu_Main_Page),
                 new MenuButton("# Les options du joueur actuel #", All_options_Player_Menu_Main_Page),
 
-                new MenuButton("Retour sur le menu principal", () => { if(Active_Menu != null) { Main_Menu(); Format_Menu(); View.AddMenu(Active_Menu); } })
+                new MenuButton("Retour sur le menu principal", () => { if(Active_Menu != null) { Main_Menu(); } })
                 );
             Format_Menu();
             View.AddMenu(Active_Menu);
@@ -189,8 +189,8 @@ namespace French_V___Simple_Trainer // _________________ Affichage du menu princ
                 new MenuButton("Lieu: Aerodrome de Sandy Shores", () => { Game.Player.Character.Position = new Vector3(1747f, 3273.7f, 41.1f); }),
                 new MenuButton("Lieu: Montagne Chilliad", () => { Game.Player.Character.Position = new Vector3(425.4f, 5614.3f, 766.5f); }),
 
-                new MenuButton("Retour a la page principale", () => { if(Active_Menu != null) { Player_Menu_Principal(); Format_Menu(); View.AddMenu(Active_Menu); } }),
-                new MenuButton("Retour sur le menu principal", () => { if(Active_Menu != null) { Main_Menu(); Format_Menu(); View.AddMenu(Active_Menu); } })
+                new MenuButton("Retour a la page principale", () => { if(Active_Menu != null) { Player_Menu_Principal(); } }),
+                new MenuButton("Retour sur le menu principal", () => { if(Active_Menu != null) { Main_Menu(); } })
                 );
             Format_Menu();
             View.AddMenu(Active_Menu);
@@ -260,17 +260,17 @@ namespace French_V___Simple_Trainer // _________________ Affichage du menu princ
                 }),
                 new MenuButton("> Jamais etre rechercher <", () => 
                 {
-                    // Only the flag changes here; OnTick_Wanted does the clearing, so while it is
-                    // on, "Ajouter des etoiles" has no lasting effect.
+                    // OnTick_Wanted does the clearing, so while it is on, "Ajouter des etoiles"
+                    // has no lasting effect; turning it off lets the police see the player again.
                     ON_or_OFF_Wanted = !ON_or_OFF_Wanted;
                     if(ON_or_OFF_Wanted) { UI.Notify("Jamais etre rechercher: ~g~Activer"); }
-                    else { UI.Notify("Jamais etre rechercher: ~r~Desactiver"); }
+                    else { Function.Call(Hash.SET_POLICE_IGNORE_PLAYER, Game.Player, false); UI.Notify("Jamais etre rechercher: ~r~Desactiver"); }
                 }),
                 new MenuButton("Retirer des etoiles", () => { if(Game.Player.WantedLevel > 0) { Game.Player.WantedLevel -= 1; } }),
                 new MenuButton("Ajouter des etoiles", () => { if(Game.Player.WantedLevel < 5) { Game.Player.WantedLevel += 1; } }),
 
-                new MenuButton("Retour a la page principale", () => { if(Active_Menu != null) { Player_Menu_Principal(); Format_Menu(); View.AddMenu(Active_Menu); } }),
-                new MenuButton("Retour sur le menu principal", () => { if(Active_Menu != null) { Main_Menu(); Format_Menu(); View.AddMenu(Active_Menu); } })
+                new MenuButton("Retour a la page principale", () => { if(Active_Menu != null) { Player_Menu_Principal(); } }),
+                new MenuButton("Retour sur le menu principal", () => { if(Active_Menu != null) { Main_Menu(); } })
                 );
             Format_Menu();
             View.AddMenu(Active_Menu);
@@ -309,8 +309,8 @@ namespace French_V___Simple_Trainer // _________________ Affichage du menu princ
                 new MenuButton("# Les humains #", All_models_a_Menu_Page),
                 new MenuButton("# Les animaux #", All_models_b_Menu_Page),
 
-                new MenuButton("Retour a la page principale", () => { if(Active_Menu != null) { Player_Menu_Principal(); Format_Menu(); View.AddMenu(Active_Menu); } }),
-                new MenuButton("Retour sur le menu principal", () => { if(Active_Menu != null) { Main_Menu(); Format_Menu(); View.AddMenu(Active_Menu); } })
+                new MenuButton("Retour a la page principale", () => { if(Active_Menu != null) { Player_Menu_Principal(); } }),
+                new MenuButton("Retour sur le menu principal", () => { if(Active_Menu != null) { Main_Menu(); } })
                 );
             Format_Menu();
             View.AddMenu(Active_Menu);

@@ -37,9 +37,8 @@ namespace French_V___Simple_Trainer
 		}
 
         /// <summary>
-        /// Goes back to the all-vehicles page. The order matters: All_vehicles_Menu_Principal runs
-        /// first, and only then do Format_Menu and View.AddMenu act on whatever Active_Menu holds.
-        /// Swapping the steps would format or show the page that was open before.
+        /// Goes back to the all-vehicles page, which All_vehicles_Menu_Principal builds, formats
+        /// and shows.
         /// </summary>
         private void Back_To_All_Vehicles_Menu_1()
         {
@@ -47,27 +46,21 @@ namespace French_V___Simple_Trainer
             // menu is active, the whole step is skipped, including the rebuild.
             if (Active_Menu != null)
             {
-				// The page builder runs before formatting so Format_Menu sees the rebuilt page.
+				// The page builder formats and shows the rebuilt page itself.
 				All_vehicles_Menu_Principal();
-				Format_Menu();
-				// Shows the page only after Format_Menu has run on it.
-				View.AddMenu(Active_Menu);
             }
         }
 
         /// <summary>
-        /// Goes back to the main page using the same three steps in the same order, with Main_Menu
-        /// as the page builder. If no menu is active, nothing happens.
+        /// Goes back to the main page the same way, with Main_Menu as the page builder. If no menu
+        /// is active, nothing happens.
         /// </summary>
         private void Back_To_Main_Menu_1()
         {
             if (Active_Menu != null)
             {
-				// Main_Menu builds the page first, so Format_Menu and View.AddMenu act on its
-				// result.
+				// Main_Menu builds, formats and shows the page.
 				Main_Menu();
-				Format_Menu();
-				View.AddMenu(Active_Menu);
             }
         }
 
@@ -80,8 +73,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
 				All_vehicles_Menu_Principal();
-				Format_Menu();
-				View.AddMenu(Active_Menu);
             }
         }
 
@@ -93,8 +84,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
 				Main_Menu();
-				Format_Menu();
-				View.AddMenu(Active_Menu);
             }
         }
 
@@ -341,8 +330,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
 				All_vehicles_Menu_Principal();
-				Format_Menu();
-				View.AddMenu(Active_Menu);
             }
         }
 
@@ -354,8 +341,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
 				Main_Menu();
-				Format_Menu();
-				View.AddMenu(Active_Menu);
             }
         }
 
@@ -586,8 +571,7 @@ namespace French_V___Simple_Trainer
 
         /// <summary>
         /// Returns to primary_Main_Page rather than a top-level page. It is the only back step here
-        /// that targets that page. It keeps the build, format, add order and the same Active_Menu
-        /// guard.
+        /// that targets that page. It keeps the same Active_Menu guard.
         /// </summary>
         private void Back_To_Primary_Main_Page()
         {
@@ -595,8 +579,6 @@ namespace French_V___Simple_Trainer
             {
 				// primary_Main_Page is built first, so the page shown is the freshly built one.
 				primary_Main_Page();
-				Format_Menu();
-				View.AddMenu(Active_Menu);
             }
         }
 
@@ -608,8 +590,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
 				All_vehicles_Menu_Principal();
-				Format_Menu();
-				View.AddMenu(Active_Menu);
             }
         }
 
@@ -621,8 +601,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
 				Main_Menu();
-				Format_Menu();
-				View.AddMenu(Active_Menu);
             }
         }
 

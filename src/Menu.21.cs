@@ -46,18 +46,14 @@ namespace French_V___Simple_Trainer
             // the menu type is bypassed.
             if ((object)Active_Menu != null)
             {
-                // The page is built first. Format_Menu runs on the result, and only then is
-                // Active_Menu handed to View. AddMenu reads the field again after both calls, so
-                // it receives whatever menu they leave there.
+                // primary_Page_02 builds the page, formats it and hands it to View itself.
                 primary_Page_02();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
         /// <summary>
-        /// Returns to the menu built by All_vehicles_Menu_Principal. It runs the same three steps
-        /// as Rogue_ve_Back_y and Rogue_ve_Back_h, so a change to that path belongs in all three.
+        /// Returns to the menu built by All_vehicles_Menu_Principal. It runs the same steps as
+        /// Rogue_ve_Back_y and Rogue_ve_Back_h, so a change to that path belongs in all three.
         /// </summary>
         void Rogue_ve_Back()
         {
@@ -66,8 +62,6 @@ namespace French_V___Simple_Trainer
             if ((object)Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         /// <summary>
@@ -79,8 +73,6 @@ namespace French_V___Simple_Trainer
             if ((object)Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -396,7 +388,7 @@ namespace French_V___Simple_Trainer
 
         /// <summary>
         /// Goes back to the page built by primary_Page_03. It keeps the same null rule and step
-        /// order as Rogue_Back: build, then Format_Menu, then View.AddMenu.
+        /// as Rogue_Back.
         /// </summary>
         void Rogue_Back_y()
         {
@@ -404,34 +396,28 @@ namespace French_V___Simple_Trainer
             if ((object)Active_Menu != null)
             {
                 primary_Page_03();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
         /// <summary>
-        /// Same body as Rogue_ve_Back: rebuild with All_vehicles_Menu_Principal, format it, then
-        /// add it to View.
+        /// Same body as Rogue_ve_Back: rebuild with All_vehicles_Menu_Principal, which formats it
+        /// and adds it to View.
         /// </summary>
         void Rogue_ve_Back_y()
         {
             if ((object)Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         /// <summary>
-        /// Same body as Main_Back: rebuild the main menu, format it, then add it to View.
+        /// Same body as Main_Back: rebuild the main menu through Main_Menu.
         /// </summary>
         void Main_Back_y()
         {
             if ((object)Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -745,8 +731,8 @@ namespace French_V___Simple_Trainer
         }
 
         /// <summary>
-        /// Goes back to the page built by primary_Page_04. It keeps the same null rule and the same
-        /// build, format, add order as the other back methods.
+        /// Goes back to the page built by primary_Page_04. It keeps the same null rule as the other
+        /// back methods.
         /// </summary>
         void Rogue_Back_h()
         {
@@ -754,8 +740,6 @@ namespace French_V___Simple_Trainer
             if ((object)Active_Menu != null)
             {
                 primary_Page_04();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -767,8 +751,6 @@ namespace French_V___Simple_Trainer
             if ((object)Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         /// <summary>
@@ -779,8 +761,6 @@ namespace French_V___Simple_Trainer
             if ((object)Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 

@@ -31,21 +31,15 @@ namespace French_V___Simple_Trainer
                 // This handler builds primary_Page_05. afg and afk follow the same steps for
                 // primary_Page_06 and primary_Page_07.
                 primary_Page_05();
-                Format_Menu();
-                // Active_Menu is read only after the page builder and Format_Menu have run, so
-                // View.AddMenu gets whatever those two calls leave in it.
-                View.AddMenu(Active_Menu);
             }
         }
         /// <summary>
-        /// afh, afl and agh repeat these exact steps: rebuild All_vehicles_Menu_Principal, format
-        /// it and add it to View. A change here has to be made in all four.
+        /// afh, afl and agh repeat this exact step: rebuild All_vehicles_Menu_Principal, which
+        /// formats it and adds it to View. A change here has to be made in all four.
         /// </summary>
         void aek() {
             if (Active_Menu != null) {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         /// <summary>
@@ -55,8 +49,6 @@ namespace French_V___Simple_Trainer
         void ael() {
             if (Active_Menu != null) {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         void aem() {
@@ -169,22 +161,16 @@ namespace French_V___Simple_Trainer
         void afg() {
             if (Active_Menu != null) {
                 primary_Page_06();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         void afh() {
             if (Active_Menu != null) {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         void afi() {
             if (Active_Menu != null) {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         void afj() {
@@ -195,22 +181,16 @@ namespace French_V___Simple_Trainer
         void afk() {
             if (Active_Menu != null) {
                 primary_Page_07();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         void afl() {
             if (Active_Menu != null) {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         void afm() {
             if (Active_Menu != null) {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         /// <summary>
@@ -324,15 +304,11 @@ namespace French_V___Simple_Trainer
         void agh() {
             if (Active_Menu != null) {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         void agi() {
             if (Active_Menu != null) {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         void agj() {

@@ -55,13 +55,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 secondary_Main_Page();
-                // Format_Menu is called before the menu reaches View. Swapping these two lines
-                // would register the page before formatting is applied.
-                Format_Menu();
-                // View.AddMenu receives Active_Menu as read after secondary_Main_Page and
-                // Format_Menu have run, not necessarily the value tested above. Whatever those two
-                // calls leave in the field is what gets registered.
-                View.AddMenu(Active_Menu);
             }
         }
         void Open_Vehicles_Menu_From_Page01()
@@ -72,8 +65,6 @@ namespace French_V___Simple_Trainer
                 // keeps its own entry point, so an edit here has to be repeated in those to keep
                 // the pages behaving alike.
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         void Open_Main_Menu_From_Page01()
@@ -83,10 +74,6 @@ namespace French_V___Simple_Trainer
                 // The main-menu openers for Page01, Page02 and Page03 share this body, so a change
                 // must be made in all three.
                 Main_Menu();
-                Format_Menu();
-                // Same order as the other openers: build, format, then register. A null
-                // Active_Menu leaves the player where they were.
-                View.AddMenu(Active_Menu);
             }
         }
         void Vi14()
@@ -229,8 +216,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 secondary_Page_02();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         void Open_Vehicles_Menu_From_Page02()
@@ -240,8 +225,6 @@ namespace French_V___Simple_Trainer
                 // Identical to the Page01 and Page03 openers for the vehicles menu. Any change
                 // belongs in all three.
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         void Open_Main_Menu_From_Page02()
@@ -250,8 +233,6 @@ namespace French_V___Simple_Trainer
             {
                 // Same body as the Page01 and Page03 main-menu openers.
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         void Vi36()
@@ -384,8 +365,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 secondary_Page_03();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         void Open_Vehicles_Menu_From_Page03()
@@ -395,8 +374,6 @@ namespace French_V___Simple_Trainer
                 // Third copy of the vehicles-menu opener. Keep it in step with the Page01 and
                 // Page02 versions.
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         void Open_Main_Menu_From_Page03()
@@ -405,8 +382,6 @@ namespace French_V___Simple_Trainer
             {
                 // Same body as the Page01 and Page02 main-menu openers.
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         void Vi56()

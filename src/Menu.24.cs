@@ -63,18 +63,11 @@ namespace French_V___Simple_Trainer
         {
 
             // The guard reads Active_Menu before the builder runs. When it is null nothing
-            // happens, not even the builder. When it is not null, View.AddMenu gets whatever
-            // Active_Menu holds after the builder and Format_Menu have run, which this check never
-            // sees.
+            // happens, not even the builder.
             if (Active_Menu != null)
             {
 
                 secondary_Page_04();
-                // Format_Menu sits between the builder and View.AddMenu in every page handler
-                // here, so the page is built, then formatted, then added. Keep that order when
-                // adding a new page handler.
-                Format_Menu();
-                View.AddMenu(Active_Menu);
 
             }
 
@@ -82,7 +75,7 @@ namespace French_V___Simple_Trainer
 
         /// <summary>
         /// Priumaire_Menu_Principal5 is one of several handlers with this exact body. Each calls
-        /// All_vehicles_Menu_Principal, then formats and adds the result, and they differ only in
+        /// All_vehicles_Menu_Principal, which formats and adds its page, and they differ only in
         /// name, so every menu entry pointing at any of them lands on the same page.
         /// </summary>
         void Priumaire_Menu_Principal5()
@@ -92,8 +85,6 @@ namespace French_V___Simple_Trainer
             {
 
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
 
             }
 
@@ -101,7 +92,7 @@ namespace French_V___Simple_Trainer
 
         /// <summary>
         /// Menu_Principal5 is one of several return-to-main handlers with the same body. Each
-        /// rebuilds through Main_Menu, then formats and adds it, and the guard on Active_Menu
+        /// rebuilds through Main_Menu, and the guard on Active_Menu
         /// behaves the same in all of them.
         /// </summary>
         void Menu_Principal5()
@@ -111,8 +102,6 @@ namespace French_V___Simple_Trainer
             {
 
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
 
             }
 
@@ -320,8 +309,7 @@ namespace French_V___Simple_Trainer
 
         /// <summary>
         /// Secondary_Page_05 goes through the lowercase secondary_Page_05 builder, a different
-        /// member from this method, and follows the same build, format and add order as
-        /// Secondary_Page_04.
+        /// member from this method, and follows the same steps as Secondary_Page_04.
         /// </summary>
         void Secondary_Page_05()
         {
@@ -330,8 +318,6 @@ namespace French_V___Simple_Trainer
             {
 
                 secondary_Page_05();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
 
             }
 
@@ -344,8 +330,6 @@ namespace French_V___Simple_Trainer
             {
 
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
 
             }
 
@@ -358,8 +342,6 @@ namespace French_V___Simple_Trainer
             {
 
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
 
             }
 
@@ -573,8 +555,8 @@ namespace French_V___Simple_Trainer
         }
 
         /// <summary>
-        /// Secondary_Page_06 calls the lowercase secondary_Page_06 builder; the same null guard and
-        /// the same order of build, format and add apply.
+        /// Secondary_Page_06 calls the lowercase secondary_Page_06 builder; the same null guard
+        /// applies.
         /// </summary>
         void Secondary_Page_06()
         {
@@ -583,8 +565,6 @@ namespace French_V___Simple_Trainer
             {
 
                 secondary_Page_06();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
 
             }
 
@@ -597,8 +577,6 @@ namespace French_V___Simple_Trainer
             {
 
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
 
             }
 
@@ -606,8 +584,7 @@ namespace French_V___Simple_Trainer
 
         /// <summary>
         /// Menu_Principal and Menu_Principal2 through Menu_Principal6 are interchangeable: every
-        /// one calls Main_Menu, Format_Menu and View.AddMenu in that order behind the same null
-        /// check.
+        /// one calls Main_Menu behind the same null check.
         /// </summary>
         void Menu_Principal()
         {
@@ -618,8 +595,6 @@ namespace French_V___Simple_Trainer
 
 
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
 
             }
 
@@ -648,8 +623,6 @@ namespace French_V___Simple_Trainer
             {
 
                 secondary_Page_07();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
 
             }
 
@@ -662,8 +635,6 @@ namespace French_V___Simple_Trainer
             {
 
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
 
             }
 
@@ -678,8 +649,6 @@ namespace French_V___Simple_Trainer
 
 
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
 
             }
 
@@ -842,8 +811,6 @@ namespace French_V___Simple_Trainer
             {
 
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
 
             }
 
@@ -860,8 +827,6 @@ namespace French_V___Simple_Trainer
 
 
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
 
             }
 
@@ -1021,8 +986,6 @@ namespace French_V___Simple_Trainer
             {
 
                 All_vehicles_Menu_Page_01();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
 
             }
 
@@ -1040,16 +1003,14 @@ namespace French_V___Simple_Trainer
             {
 
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
 
             }
 
         }
 
         /// <summary>
-        /// Menu_Principal4 matches the other return-to-main handlers, Main_Menu then Format_Menu
-        /// then View.AddMenu behind the null guard.
+        /// Menu_Principal4 matches the other return-to-main handlers, Main_Menu behind the null
+        /// guard.
         /// </summary>
         void Menu_Principal4()
         {
@@ -1059,8 +1020,6 @@ namespace French_V___Simple_Trainer
 
 
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
 
             }
 

@@ -68,39 +68,30 @@ namespace French_V___Simple_Trainer
         private void aoj()
         {
             // Nothing happens unless a menu is already active. The null check reads Active_Menu
-            // before the next page is built. View.AddMenu receives whatever the field holds after
-            // both calls.
+            // before the next page is built.
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Page_02();
-                Format_Menu();
-                // Adding the menu must stay last. Moved above the builder or Format_Menu, it would
-                // hand the view Active_Menu as it stood before page 02 was built and formatted.
-                View.AddMenu(Active_Menu);
             }
         }
         //-------- All_vehicles_Menu_Page_01 Item_97 -----------//
         private void aok()
         {
-            // Same three steps as the next-page entry, but the vehicle menu root is rebuilt
+            // Same step as the next-page entry, but the vehicle menu root is rebuilt
             // instead of a page. The user leaves the paged list directly, at any page depth.
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         //-------- All_vehicles_Menu_Page_01 Item_98 -----------//
         private void aol()
         {
-            // Goes all the way up to Main_Menu with the same build, format, add sequence. No page
-            // number is involved, so this entry is identical on every page.
+            // Goes all the way up to Main_Menu with the same guarded call. No page number is
+            // involved, so this entry is identical on every page.
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -220,14 +211,10 @@ namespace French_V___Simple_Trainer
         {
             // Only the builder called here changes from page to page, here
             // All_vehicles_Menu_Page_03. Adding a page needs its own builder plus this guarded
-            // three-step block on the page before it.
+            // call on the page before it.
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Page_03();
-                Format_Menu();
-                // Formatting runs after the builder and before the view gets the menu. Skipping it
-                // would show page 03 in whatever state the builder alone leaves it.
-                View.AddMenu(Active_Menu);
             }
         }
         //-------- All_vehicles_Menu_Page_02 Item_97 -----------//
@@ -239,8 +226,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         //-------- All_vehicles_Menu_Page_02 Item_98 -----------//
@@ -251,8 +236,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -389,22 +372,15 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Page_04();
-                Format_Menu();
-                // The view receives the menu only after the page-04 builder and Format_Menu have
-                // both run; this order must not change.
-                View.AddMenu(Active_Menu);
             }
         }
         //-------- All_vehicles_Menu_Page_03 Item_97 -----------//
         private void aqe()
         {
-            // Returns to the vehicle menu root from page 03, with the same build, format, add
-            // order as the other navigation entries.
+            // Returns to the vehicle menu root from page 03, like the other navigation entries.
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         //-------- All_vehicles_Menu_Page_03 Item_98 -----------//
@@ -415,8 +391,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -539,8 +513,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Page_05();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         //-------- All_vehicles_Menu_Page_04 Item_97 -----------//
@@ -552,20 +524,16 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         //-------- All_vehicles_Menu_Page_04 Item_98 -----------//
 
         private void arc()
         {
-            // Main menu from page 04, built, formatted, then added in that order.
+            // Main menu from page 04.
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -676,13 +644,10 @@ namespace French_V___Simple_Trainer
         //-------- All_vehicles_Menu_Page_05 Item_96 -----------//
         private void arx()
         {
-            // Opens page 06. Again the builder must run before Format_Menu, which must run before
-            // View.AddMenu.
+            // Opens page 06; the builder formats and adds it.
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Page_06();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         //-------- All_vehicles_Menu_Page_05 Item_97 -----------//
@@ -692,8 +657,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         //-------- All_vehicles_Menu_Page_05 Item_98 -----------//
@@ -703,8 +666,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -816,13 +777,10 @@ namespace French_V___Simple_Trainer
         private void asu()
         {
             // Opens page 07. This block sits after the vehicle entries of page 06 and is the same
-            // guarded sequence as on earlier pages.
+            // guarded call as on earlier pages.
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Page_07();
-                Format_Menu();
-                // Reads Active_Menu only now, after page 07 has been built and formatted.
-                View.AddMenu(Active_Menu);
             }
         }
         //-------- All_vehicles_Menu_Page_06 Item_97 -----------//
@@ -832,8 +790,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         //-------- All_vehicles_Menu_Page_06 Item_98 -----------//
@@ -843,8 +799,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -954,12 +908,10 @@ namespace French_V___Simple_Trainer
         //-------- All_vehicles_Menu_Page_07 Item_96 -----------//
         private void atr()
         {
-            // Opens page 08 with the same order as the earlier pages: build, format, add.
+            // Opens page 08 the same way as the earlier pages.
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Page_08();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         //-------- All_vehicles_Menu_Page_07 Item_97 -----------//
@@ -969,8 +921,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         //-------- All_vehicles_Menu_Page_07 Item_98 -----------//
@@ -980,8 +930,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -1095,8 +1043,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Page_09();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         //-------- All_vehicles_Menu_Page_08 Item_97 -----------//
@@ -1106,8 +1052,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         //-------- All_vehicles_Menu_Page_08 Item_98 -----------//
@@ -1117,8 +1061,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -1229,14 +1171,10 @@ namespace French_V___Simple_Trainer
         //-------- All_vehicles_Menu_Page_09 Item_96 -----------//
         private void avl()
         {
-            // Opens page 10. The guard and the three-step order match every other next-page entry.
+            // Opens page 10. The guard and the call match every other next-page entry.
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Page_10();
-                Format_Menu();
-                // View.AddMenu takes the field after All_vehicles_Menu_Page_10 and Format_Menu
-                // have run, so it shows the freshly built page.
-                View.AddMenu(Active_Menu);
             }
         }
         //-------- All_vehicles_Menu_Page_09 Item_97 -----------//
@@ -1246,8 +1184,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         //-------- All_vehicles_Menu_Page_09 Item_98 -----------//
@@ -1257,8 +1193,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -1287,12 +1221,12 @@ namespace French_V___Simple_Trainer
         //-------- All_vehicles_Menu_Page_10 Item_175 -----------//
         private void avs()
         {
-            v_Model("Policeb");
+            v_Model("RatLoader");
         }
         //-------- All_vehicles_Menu_Page_10 Item_176 -----------//
         private void avt()
         {
-            v_Model("PoliceOld1");
+            v_Model("RatLoader2");
         }
         //-------- All_vehicles_Menu_Page_10 Item_177 -----------//
         private void avu()
@@ -1362,7 +1296,7 @@ namespace French_V___Simple_Trainer
         //-------- All_vehicles_Menu_Page_10 Item_190 -----------//
         private void awh()
         {
-            v_Model("RakeTrailer");
+            v_Model("Rumpo");
         }
         //-------- All_vehicles_Menu_Page_10 Item_96 -----------//
         private void awi()
@@ -1372,8 +1306,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Page_11();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         //-------- All_vehicles_Menu_Page_10 Item_97 -----------//
@@ -1383,8 +1315,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         //-------- All_vehicles_Menu_Page_10 Item_98 -----------//
@@ -1394,8 +1324,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -1450,12 +1378,12 @@ namespace French_V___Simple_Trainer
         //-------- All_vehicles_Menu_Page_11 Item_200 -----------//
         private void awu()
         {
-            v_Model("Shafter");
+            v_Model("Schafter2");
         }
         //-------- All_vehicles_Menu_Page_11 Item_201 -----------//
         private void awv()
         {
-            v_Model("Shwarzer");
+            v_Model("Schwarzer");
         }
     }
 }

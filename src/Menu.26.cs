@@ -51,8 +51,8 @@ namespace French_V___Simple_Trainer
 
         /// <summary>
         /// Navigation entries come in threes for each page: the next vehicle page, the vehicle list
-        /// root (All_vehicles_Menu_Principal), and Main_Menu. All three use the same steps in the
-        /// same order: build the menu, call Format_Menu, then call View.AddMenu.
+        /// root (All_vehicles_Menu_Principal), and Main_Menu. All three use the same step: call the
+        /// page builder, which formats and adds its menu.
         /// </summary>
         private void CD_SCB_ButtonPress00()
         {
@@ -61,11 +61,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Page_12();
-                Format_Menu();
-                // Active_Menu is read here, after the builder and Format_Menu have run. AddMenu
-                // therefore receives whatever the field holds after those two calls, not the menu
-                // that was open when the entry was pressed.
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -74,8 +69,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -84,8 +77,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -171,7 +162,7 @@ namespace French_V___Simple_Trainer
         }
         private void CD_SCB_ButtonPress22()
         {
-            v_Model("Stun");
+            v_Model("Stunt");
         }
 
         /// <summary>
@@ -183,8 +174,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Page_13();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -193,8 +182,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -203,8 +190,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -254,8 +239,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Page_14();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         private void CD_SCB_ButtonPress36()
@@ -263,8 +246,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         private void CD_SCB_ButtonPress37()
@@ -272,8 +253,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -331,8 +310,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Page_15();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         private void CD_SCB_ButtonPress50()
@@ -340,8 +317,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         private void CD_SCB_ButtonPress51()
@@ -349,8 +324,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         private void CD_SCB_ButtonPress52()
@@ -367,11 +340,11 @@ namespace French_V___Simple_Trainer
         }
         private void CD_SCB_ButtonPress55()
         {
-            v_Model("TwoTruck");
+            v_Model("TowTruck");
         }
         private void CD_SCB_ButtonPress56()
         {
-            v_Model("TwoTruck2");
+            v_Model("TowTruck2");
         }
         private void CD_SCB_ButtonPress57()
         {
@@ -443,8 +416,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Page_16();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         private void CD_SCB_ButtonPress73()
@@ -452,8 +423,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         private void CD_SCB_ButtonPress74()
@@ -461,8 +430,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -484,15 +451,15 @@ namespace French_V___Simple_Trainer
         }
         private void CD_SCB_ButtonPress79()
         {
-            v_Model("UtilityTruck");
+            v_Model("Utillitruck");
         }
         private void CD_SCB_ButtonPress80()
         {
-            v_Model("UtilityTruck2");
+            v_Model("Utillitruck2");
         }
         private void CD_SCB_ButtonPress81()
         {
-            v_Model("UtilityTruck3");
+            v_Model("Utillitruck3");
         }
         private void CD_SCB_ButtonPress82()
         {
@@ -528,8 +495,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Page_17();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         private void CD_SCB_ButtonPress90()
@@ -537,8 +502,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         private void CD_SCB_ButtonPress91()
@@ -546,8 +509,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
         private void CD_SCB_ButtonPress92()
@@ -600,8 +561,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
 
@@ -692,8 +651,6 @@ namespace French_V___Simple_Trainer
             if (Active_Menu != null)
             {
                 Main_Menu();
-                Format_Menu();
-                View.AddMenu(Active_Menu);
             }
         }
     }

@@ -194,14 +194,11 @@ namespace French_V___Simple_Trainer
 
                         new MenuButton("Retour a la page principale", () =>
                         {
-                            // This runs only while a page is set. Player_Menu_Principal is
-                            // expected to put its own page into Active_Menu, because the next two
-                            // lines format and show whatever Active_Menu holds after that call.
+                            // This runs only while a page is set. Player_Menu_Principal builds,
+                            // formats and shows its own page.
                             if (Active_Menu != null)
                             {
                                 Player_Menu_Principal();
-                                Format_Menu();
-                                View.AddMenu(Active_Menu);
                             }
                         }),
 
@@ -212,14 +209,11 @@ namespace French_V___Simple_Trainer
                             if (Active_Menu != null)
                             {
                                 Main_Menu();
-                                Format_Menu();
-                                View.AddMenu(Active_Menu);
                             }
                         })
                     });
 
-            // Format_Menu is applied to the page that was just built, before View receives it. The
-            // return buttons repeat this pair after they rebuild a page.
+            // Format_Menu is applied to the page that was just built, before View receives it.
             Format_Menu();
             View.AddMenu(Active_Menu);
         }
@@ -398,8 +392,6 @@ namespace French_V___Simple_Trainer
                             if (Active_Menu != null)
                             {
                                 All_models_a_Menu_Page();
-                                Format_Menu();
-                                View.AddMenu(Active_Menu);
                             }
                         }),
 
@@ -410,8 +402,6 @@ namespace French_V___Simple_Trainer
                             if (Active_Menu != null)
                             {
                                 Player_Menu_Principal();
-                                Format_Menu();
-                                View.AddMenu(Active_Menu);
                             }
                         }),
 
@@ -422,8 +412,6 @@ namespace French_V___Simple_Trainer
                             if (Active_Menu != null)
                             {
                                 Main_Menu();
-                                Format_Menu();
-                                View.AddMenu(Active_Menu);
                             }
                         })
                     });

@@ -242,11 +242,8 @@ namespace French_V___Simple_Trainer
                     // does nothing.
                     if( Active_Menu != null )
                     {
-                        // Format_Menu and View.AddMenu below act on whatever Active_Menu holds
-                        // after this call returns.
+                        // All_models_a_Menu_Page_02 builds, formats and shows page 02 itself.
                         All_models_a_Menu_Page_02();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
                 }),
                 new MenuButton("Retour a la page principale", () =>
@@ -255,8 +252,6 @@ namespace French_V___Simple_Trainer
                     {
                         // Same steps as the page 02 return, aimed at the player menu.
                         Player_Menu_Principal();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
                 }),
                 new MenuButton("Retour sur le menu principal", () =>
@@ -265,8 +260,6 @@ namespace French_V___Simple_Trainer
                     {
                         // Same steps again, aimed at the main menu.
                         Main_Menu();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
                 })
                 );
@@ -501,23 +494,17 @@ namespace French_V___Simple_Trainer
                     // As on page 03, nothing happens when no menu is set.
                     if( Active_Menu != null )
                     {
-                        // All_models_a_Menu_Page_03 itself closes the current menu, builds page
-                        // 03, formats it and adds it to View. The two lines below then act on the
-                        // Active_Menu it leaves.
+                        // All_models_a_Menu_Page_03 itself closes the current menu, builds page 03,
+                        // formats it and adds it to View.
                         All_models_a_Menu_Page_03();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
                 }),
                 new MenuButton("Retour a la page principale", () =>
                 {
                     if( Active_Menu != null )
                     {
-                        // Returns to the player menu. The lines below work on the menu this call
-                        // leaves in Active_Menu.
+                        // Returns to the player menu.
                         Player_Menu_Principal();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
                 }),
                 new MenuButton("Retour sur le menu principal", () =>
@@ -526,8 +513,6 @@ namespace French_V___Simple_Trainer
                     {
                         // Returns to the main menu, in the same way as the player menu return.
                         Main_Menu();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
                 })
                 );

@@ -24,8 +24,8 @@ namespace French_V___Simple_Trainer
             // Each model entry asks for the model and waits up to 1000 ms. If the model has not
             // loaded by then, the click does nothing and shows no message, and
             // MarkAsNoLongerNeeded is skipped as well. The model is released only after
-            // SET_PLAYER_MODEL has used it. The last three entries rebuild another page and then
-            // format and add Active_Menu again.
+            // SET_PLAYER_MODEL has used it. The last three entries rebuild another page, which
+            // formats and adds itself.
             Active_Menu = new GTA.Menu("Les humains (page: 05)",
 				new MenuButton("Page: 06", All_models_a_Menu_Page_06),
 				new MenuButton("Apparence: Blackops01SMY", () => { var model = new Model(PedHash.Blackops01SMY); model.Request(1000); if (model.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, model.Hash); model.MarkAsNoLongerNeeded(); } }),
@@ -48,9 +48,9 @@ namespace French_V___Simple_Trainer
 				new MenuButton("Apparence: Business02AFM", () => { var model = new Model(PedHash.Business02AFM); model.Request(1000); if (model.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, model.Hash); model.MarkAsNoLongerNeeded(); } }),
 				new MenuButton("Apparence: Business02AFY", () => { var model = new Model(PedHash.Business02AFY); model.Request(1000); if (model.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, model.Hash); model.MarkAsNoLongerNeeded(); } }),
 				new MenuButton("Apparence: Business02AMY", () => { var model = new Model(PedHash.Business02AMY); model.Request(1000); if (model.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, model.Hash); model.MarkAsNoLongerNeeded(); } }),
-				new MenuButton("Retour a la page: 04", () => { if (Active_Menu != null) { All_models_a_Menu_Page_04(); Format_Menu(); View.AddMenu(Active_Menu); } }),
-				new MenuButton("Retour a la page principale", () => { if (Active_Menu != null) { Player_Menu_Principal(); Format_Menu(); View.AddMenu(Active_Menu); } }),
-				new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) { Main_Menu(); Format_Menu(); View.AddMenu(Active_Menu); } })
+				new MenuButton("Retour a la page: 04", () => { if (Active_Menu != null) { All_models_a_Menu_Page_04(); } }),
+				new MenuButton("Retour a la page principale", () => { if (Active_Menu != null) { Player_Menu_Principal(); } }),
+				new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) { Main_Menu(); } })
 			);
 			// Must follow the assignment above, so that formatting applies to the new page and not
 			// the closed one.
@@ -99,14 +99,13 @@ namespace French_V___Simple_Trainer
 				new MenuButton("Apparence: ChiCold01GMM", () => { var model = new Model(PedHash.ChiCold01GMM); model.Request(1000); if (model.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, model.Hash); model.MarkAsNoLongerNeeded(); } }),
 				new MenuButton("Apparence: ChiGoon01GMM", () => { var model = new Model(PedHash.ChiGoon01GMM); model.Request(1000); if (model.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, model.Hash); model.MarkAsNoLongerNeeded(); } }),
 				new MenuButton("Apparence: ChiGoon02GMM", () => { var model = new Model(PedHash.ChiGoon02GMM); model.Request(1000); if (model.IsLoaded) { Function.Call(Hash.SET_PLAYER_MODEL, Game.Player, model.Hash); model.MarkAsNoLongerNeeded(); } }),
-				new MenuButton("Retour a la page: 05", () => { if (Active_Menu != null) { All_models_a_Menu_Page_05(); Format_Menu(); View.AddMenu(Active_Menu); } }),
-				new MenuButton("Retour a la page principale", () => { if (Active_Menu != null) { Player_Menu_Principal(); Format_Menu(); View.AddMenu(Active_Menu); } }),
-				new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) { Main_Menu(); Format_Menu(); View.AddMenu(Active_Menu); } })
+				new MenuButton("Retour a la page: 05", () => { if (Active_Menu != null) { All_models_a_Menu_Page_05(); } }),
+				new MenuButton("Retour a la page principale", () => { if (Active_Menu != null) { Player_Menu_Principal(); } }),
+				new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) { Main_Menu(); } })
 			);
 			// Formats Active_Menu once it holds page 6.
 			Format_Menu();
-			// Shows the finished page. The back buttons on page 5 call this method and then format
-			// and add the menu a second time.
+			// Shows the finished page.
 			View.AddMenu(Active_Menu);
         }
 

@@ -250,30 +250,24 @@ namespace French_V___Simple_Trainer
                     if (Active_Menu != null)
                     {
                         // Page 06 is rebuilt from scratch, not reused. After this call Active_Menu
-                        // refers to the new page, and the next line formats and adds that new
-                        // page.
+                        // refers to the new page, already formatted and added.
                         All_models_a_Menu_Page_06();
-                        Format_Menu(); View.AddMenu(Active_Menu);
                     }
                 }),
                 new MenuButton("Retour a la page principale", () =>
                 {
                     if (Active_Menu != null)
                     {
-                        // Leaves the model pages for the player menu. Active_Menu is replaced
-                        // before the next line formats and adds it.
+                        // Leaves the model pages for the player menu, which replaces Active_Menu.
                         Player_Menu_Principal();
-                        Format_Menu(); View.AddMenu(Active_Menu);
                     }
                 }),
                 new MenuButton("Retour sur le menu principal", () =>
                 {
                     if (Active_Menu != null)
                     {
-                        // Leaves the model pages for the main menu. Active_Menu is replaced before
-                        // the next line formats and adds it.
+                        // Leaves the model pages for the main menu, which replaces Active_Menu.
                         Main_Menu();
-                        Format_Menu(); View.AddMenu(Active_Menu);
                     }
                 }),
                 #endregion
@@ -516,7 +510,6 @@ namespace French_V___Simple_Trainer
                     if (Active_Menu != null)
                     {
                         All_models_a_Menu_Page_07();
-                        Format_Menu(); View.AddMenu(Active_Menu);
                     }
                 }),
                 new MenuButton("Retour a la page principale", () =>
@@ -525,20 +518,16 @@ namespace French_V___Simple_Trainer
                     // whatever menu is current at that moment.
                     if (Active_Menu != null)
                     {
-                        // Leaves the model pages for the player menu. Active_Menu is replaced
-                        // before the next line formats and adds it.
+                        // Leaves the model pages for the player menu, which replaces Active_Menu.
                         Player_Menu_Principal();
-                        Format_Menu(); View.AddMenu(Active_Menu);
                     }
                 }),
                 new MenuButton("Retour sur le menu principal", () =>
                 {
                     if (Active_Menu != null)
                     {
-                        // Leaves the model pages for the main menu. Active_Menu is replaced before
-                        // the next line formats and adds it.
+                        // Leaves the model pages for the main menu, which replaces Active_Menu.
                         Main_Menu();
-                        Format_Menu(); View.AddMenu(Active_Menu);
                     }
                 }),
                 #endregion

@@ -125,15 +125,12 @@ namespace French_V___Simple_Trainer
                 new MenuButton("Retour a la page: 01", delegate
                     {
                         // Page changes happen only while a menu is active. The page method
-                        // replaces Active_Menu, and the next two lines then format and show that
-                        // replacement.
+                        // replaces Active_Menu, then formats and shows the replacement.
                         if (Active_Menu != null)
                         {
                             // Goes back to the first weapon page. From there, the Page: 02 button
                             // leads back here.
                             All_weapons_Menu_Page_01();
-                            Format_Menu();
-                            View.AddMenu(Active_Menu);
                         }
                     }),
                 new MenuButton("Retour a la page principale", delegate
@@ -141,8 +138,6 @@ namespace French_V___Simple_Trainer
                         if (Active_Menu != null)
                         {
                             Player_Menu_Principal();
-                            Format_Menu();
-                            View.AddMenu(Active_Menu);
                         }
                     }),
                 new MenuButton("Retour sur le menu principal", delegate
@@ -150,8 +145,6 @@ namespace French_V___Simple_Trainer
                         if (Active_Menu != null)
                         {
                             Main_Menu();
-                            Format_Menu();
-                            View.AddMenu(Active_Menu);
                         }
                     }),
             });
@@ -256,8 +249,6 @@ namespace French_V___Simple_Trainer
                         if (Active_Menu != null)
                         {
                             All_weapons_Menu_Page_02();
-                            Format_Menu();
-                            View.AddMenu(Active_Menu);
                         }
                     }),
                 new MenuButton("Retour a la page principale", delegate
@@ -265,8 +256,6 @@ namespace French_V___Simple_Trainer
                         if (Active_Menu != null)
                         {
                             Player_Menu_Principal();
-                            Format_Menu();
-                            View.AddMenu(Active_Menu);
                         }
                     }),
                 new MenuButton("Retour sur le menu principal", delegate
@@ -274,8 +263,6 @@ namespace French_V___Simple_Trainer
                         if (Active_Menu != null)
                         {
                             Main_Menu();
-                            Format_Menu();
-                            View.AddMenu(Active_Menu);
                         }
                     }),
             });
@@ -314,8 +301,6 @@ namespace French_V___Simple_Trainer
                         if (Active_Menu != null)
                         {
                             Main_Menu();
-                            Format_Menu();
-                            View.AddMenu(Active_Menu);
                         }
                     }),
             });
@@ -417,8 +402,6 @@ namespace French_V___Simple_Trainer
                         if (Active_Menu != null)
                         {
                             All_vehicles_Menu_Principal();
-                            Format_Menu();
-                            View.AddMenu(Active_Menu);
                         }
                     }),
                 new MenuButton("Retour sur le menu principal", delegate
@@ -426,8 +409,6 @@ namespace French_V___Simple_Trainer
                         if (Active_Menu != null)
                         {
                             Main_Menu();
-                            Format_Menu();
-                            View.AddMenu(Active_Menu);
                         }
                     }),
             });
@@ -443,6 +424,7 @@ namespace French_V___Simple_Trainer
             {
                 new MenuButton("Ouvrir toutes les portes etc...", delegate
                     {
+                        if (!Game.Player.Character.IsInVehicle()) { msg("~o~Tu dois etre dans un vehicule en premier.", 1000); return; }
                         // Each OpenDoor call passes loose true and instantly true, so the door
                         // swings open at once rather than animating. All seven door slots are sent
                         // in turn.
@@ -458,6 +440,7 @@ namespace French_V___Simple_Trainer
                     }),
                 new MenuButton("Fermer toutes les portes etc...", delegate
                     {
+                        if (!Game.Player.Character.IsInVehicle()) { msg("~o~Tu dois etre dans un vehicule en premier.", 1000); return; }
                         // CloseDoor with instantly true shuts each door at once. The order matches
                         // the open list above.
                         Game.Player.Character.CurrentVehicle.CloseDoor(VehicleDoor.BackLeftDoor, true);
@@ -470,62 +453,76 @@ namespace French_V___Simple_Trainer
                     }),
                 new MenuButton("Ouvrir la porte de derriere gauche", delegate
                     {
+                        if (!Game.Player.Character.IsInVehicle()) { msg("~o~Tu dois etre dans un vehicule en premier.", 1000); return; }
                         // The single-door buttons use the same arguments as the open-all button,
                         // one door each.
                         Game.Player.Character.CurrentVehicle.OpenDoor(VehicleDoor.BackLeftDoor, true, true);
                     }),
                 new MenuButton("Ouvrir la porte de derriere droite", delegate
                     {
+                        if (!Game.Player.Character.IsInVehicle()) { msg("~o~Tu dois etre dans un vehicule en premier.", 1000); return; }
                         Game.Player.Character.CurrentVehicle.OpenDoor(VehicleDoor.BackRightDoor, true, true);
                     }),
                 new MenuButton("Ouvrir la porte de devant gauche", delegate
                     {
+                        if (!Game.Player.Character.IsInVehicle()) { msg("~o~Tu dois etre dans un vehicule en premier.", 1000); return; }
                         Game.Player.Character.CurrentVehicle.OpenDoor(VehicleDoor.FrontLeftDoor, true, true);
                     }),
                 new MenuButton("Ouvrir la porte de devant droite", delegate
                     {
+                        if (!Game.Player.Character.IsInVehicle()) { msg("~o~Tu dois etre dans un vehicule en premier.", 1000); return; }
                         Game.Player.Character.CurrentVehicle.OpenDoor(VehicleDoor.FrontRightDoor, true, true);
                     }),
                 new MenuButton("Ouvrir le capot", delegate
                     {
+                        if (!Game.Player.Character.IsInVehicle()) { msg("~o~Tu dois etre dans un vehicule en premier.", 1000); return; }
                         Game.Player.Character.CurrentVehicle.OpenDoor(VehicleDoor.Hood, true, true);
                     }),
                 new MenuButton("Ouvrir le/la coffre/porte de derriere", delegate
                     {
+                        if (!Game.Player.Character.IsInVehicle()) { msg("~o~Tu dois etre dans un vehicule en premier.", 1000); return; }
                         Game.Player.Character.CurrentVehicle.OpenDoor(VehicleDoor.Trunk, true, true);
                     }),
                 new MenuButton("Ouvrir le/la coffre/porte de derriere 2", delegate
                     {
+                        if (!Game.Player.Character.IsInVehicle()) { msg("~o~Tu dois etre dans un vehicule en premier.", 1000); return; }
                         Game.Player.Character.CurrentVehicle.OpenDoor(VehicleDoor.Trunk2, true, true);
                     }),
                 new MenuButton("Fermer la porte de derriere gauche", delegate
                     {
+                        if (!Game.Player.Character.IsInVehicle()) { msg("~o~Tu dois etre dans un vehicule en premier.", 1000); return; }
                         // The single-door close buttons use the same instant close as the
                         // close-all button.
                         Game.Player.Character.CurrentVehicle.CloseDoor(VehicleDoor.BackLeftDoor, true);
                     }),
                 new MenuButton("Fermer la porte de derriere droite", delegate
                     {
+                        if (!Game.Player.Character.IsInVehicle()) { msg("~o~Tu dois etre dans un vehicule en premier.", 1000); return; }
                         Game.Player.Character.CurrentVehicle.CloseDoor(VehicleDoor.BackRightDoor, true);
                     }),
                 new MenuButton("Fermer la porte de devant gauche", delegate
                     {
+                        if (!Game.Player.Character.IsInVehicle()) { msg("~o~Tu dois etre dans un vehicule en premier.", 1000); return; }
                         Game.Player.Character.CurrentVehicle.CloseDoor(VehicleDoor.FrontLeftDoor, true);
                     }),
                 new MenuButton("Fermer la porte de devant droite", delegate
                     {
+                        if (!Game.Player.Character.IsInVehicle()) { msg("~o~Tu dois etre dans un vehicule en premier.", 1000); return; }
                         Game.Player.Character.CurrentVehicle.CloseDoor(VehicleDoor.FrontRightDoor, true);
                     }),
                 new MenuButton("Fermer le capot", delegate
                     {
+                        if (!Game.Player.Character.IsInVehicle()) { msg("~o~Tu dois etre dans un vehicule en premier.", 1000); return; }
                         Game.Player.Character.CurrentVehicle.CloseDoor(VehicleDoor.Hood, true);
                     }),
                 new MenuButton("Fermer le/la coffre/porte de derriere", delegate
                     {
+                        if (!Game.Player.Character.IsInVehicle()) { msg("~o~Tu dois etre dans un vehicule en premier.", 1000); return; }
                         Game.Player.Character.CurrentVehicle.CloseDoor(VehicleDoor.Trunk, true);
                     }),
                 new MenuButton("Fermer le/la coffre/porte de derriere 2", delegate
                     {
+                        if (!Game.Player.Character.IsInVehicle()) { msg("~o~Tu dois etre dans un vehicule en premier.", 1000); return; }
                         Game.Player.Character.CurrentVehicle.CloseDoor(VehicleDoor.Trunk2, true);
                     }),
                 new MenuButton("Retour a la page principale", delegate
@@ -533,8 +530,6 @@ namespace French_V___Simple_Trainer
                         if (Active_Menu != null)
                         {
                             All_vehicles_Menu_Principal();
-                            Format_Menu();
-                            View.AddMenu(Active_Menu);
                         }
                     }),
                 new MenuButton("Retour sur le menu principal", delegate
@@ -542,8 +537,6 @@ namespace French_V___Simple_Trainer
                         if (Active_Menu != null)
                         {
                             Main_Menu();
-                            Format_Menu();
-                            View.AddMenu(Active_Menu);
                         }
                     }),
             });
@@ -568,8 +561,6 @@ namespace French_V___Simple_Trainer
                         if (Active_Menu != null)
                         {
                             All_vehicles_Menu_Principal();
-                            Format_Menu();
-                            View.AddMenu(Active_Menu);
                         }
                     }),
                 new MenuButton("Retour sur le menu principal", delegate
@@ -577,8 +568,6 @@ namespace French_V___Simple_Trainer
                         if (Active_Menu != null)
                         {
                             Main_Menu();
-                            Format_Menu();
-                            View.AddMenu(Active_Menu);
                         }
                     }),
             });

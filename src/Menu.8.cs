@@ -73,8 +73,6 @@ namespace French_V___Simple_Trainer
                     if (Active_Menu != null)
                     {
                         All_vehicles_Menu_Principal();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
                 }),
                 new MenuButton("Retour sur le menu principal", () =>
@@ -82,8 +80,6 @@ namespace French_V___Simple_Trainer
                     if (Active_Menu != null)
                     {
                         Main_Menu();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
                 })
             };
@@ -132,8 +128,6 @@ namespace French_V___Simple_Trainer
                     if (Active_Menu != null)
                     {
                         primary_Main_Page();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
                 }),
 
@@ -142,8 +136,6 @@ namespace French_V___Simple_Trainer
                     if (Active_Menu != null)
                     {
                         All_vehicles_Menu_Principal();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
                 }),
                 new MenuButton("Retour sur le menu principal", () =>
@@ -151,8 +143,6 @@ namespace French_V___Simple_Trainer
                     if (Active_Menu != null)
                     {
                         Main_Menu();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
                 })
             };

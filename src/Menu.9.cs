@@ -203,35 +203,27 @@ namespace French_V___Simple_Trainer
                     // moment, nothing happens and no page is opened.
                     if (Active_Menu != null)
                     {
-                        // After this call, the Format_Menu and AddMenu calls below act on whatever
-                        // Active_Menu now holds, not on the page that held the button.
+                        // primary_Page_02 replaces Active_Menu with page 02, formatted and added.
                         primary_Page_02();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
                 }),
 
                 new MenuButton("Retour a la page principale", () =>
                 {
-                    // Same order as the page link above: the target method runs first so that
-                    // Active_Menu holds its menu, and only then is it formatted and added.
+                    // Same as the page link above: the target method builds, formats and adds its
+                    // menu.
                     if (Active_Menu != null)
                     {
                         All_vehicles_Menu_Principal();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
                 }),
 
                 new MenuButton("Retour sur le menu principal", () =>
                 {
-                    // The target method runs before Format_Menu and AddMenu, so both act on the
-                    // menu it leaves in Active_Menu.
+                    // The target method formats and adds the menu it leaves in Active_Menu.
                     if (Active_Menu != null)
                     {
                         Main_Menu();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
                 })
             });
@@ -431,34 +423,26 @@ namespace French_V___Simple_Trainer
                     if (Active_Menu != null)
                     {
                         // primary_Page_03 closes the menu and rebuilds Active_Menu as page three.
-                        // The two calls after it then act on that newly built page.
                         primary_Page_03();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
                 }),
 
                 new MenuButton("Retour a la page principale", () =>
                 {
-                    // The target method sets Active_Menu before it is formatted and added, the
-                    // same order as the page link above.
+                    // The target method sets, formats and adds Active_Menu, as the page link above
+                    // does.
                     if (Active_Menu != null)
                     {
                         All_vehicles_Menu_Principal();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
                 }),
 
                 new MenuButton("Retour sur le menu principal", () =>
                 {
-                    // Main_Menu runs first so that Format_Menu and AddMenu act on the menu it
-                    // leaves in Active_Menu.
+                    // Main_Menu formats and adds the menu it leaves in Active_Menu.
                     if (Active_Menu != null)
                     {
                         Main_Menu();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
                 })
             });

@@ -336,11 +336,8 @@ namespace French_V___Simple_Trainer
                     // If there is no active menu, the button does nothing and no page is rebuilt.
                     if (Active_Menu != null)
                     {
-                        // Format_Menu and View.AddMenu run after the page builder returns, so they
-                        // act on whatever Active_Menu that builder left.
+                        // Player_Menu_Principal formats and adds the page it builds.
                         Player_Menu_Principal();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
 
                 }),
@@ -350,8 +347,6 @@ namespace French_V___Simple_Trainer
                     if (Active_Menu != null)
                     {
                         Main_Menu();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
 
                 }));
@@ -497,13 +492,10 @@ namespace French_V___Simple_Trainer
                 new MenuButton("Retour a la page: 01", delegate()
                 {
                     // All_models_b_Menu_Page closes the current page, rebuilds Active_Menu,
-                    // formats it and adds it itself. The two calls below then act on that rebuilt
-                    // page one.
+                    // formats it and adds it itself.
                     if (Active_Menu != null)
                     {
                         All_models_b_Menu_Page();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
 
                 }),
@@ -513,8 +505,6 @@ namespace French_V___Simple_Trainer
                     if (Active_Menu != null)
                     {
                         Player_Menu_Principal();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
 
                 }),
@@ -524,8 +514,6 @@ namespace French_V___Simple_Trainer
                     if (Active_Menu != null)
                     {
                         Main_Menu();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
 
                 }));
@@ -775,11 +763,9 @@ namespace French_V___Simple_Trainer
                     // nothing.
                     if (Active_Menu != null)
                     {
-                        // Player_Menu_Principal is expected to leave the new page in Active_Menu,
-                        // since the next two calls format and show whatever is there.
+                        // Player_Menu_Principal leaves the new page in Active_Menu, formatted and
+                        // shown.
                         Player_Menu_Principal();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
 
                 }),
@@ -789,8 +775,6 @@ namespace French_V___Simple_Trainer
                     if (Active_Menu != null)
                     {
                         Main_Menu();
-                        Format_Menu();
-                        View.AddMenu(Active_Menu);
                     }
 
                 }));

@@ -153,7 +153,12 @@ namespace SimpleTrainer.Tests
             Assert.Equal("Monde options (page: principale)", host.Menu.Caption);
             host.Press(Keys.NumPad0);
             Assert.Equal("French V - Simple Trainer", host.Menu.Caption);
+            Assert.Single(host.Menus);
             host.Press(Keys.F5);
+            Assert.Null(host.Menu);
+            host.Press(Keys.NumPad8);
+            host.Press(Keys.NumPad2);
+            host.Press(Keys.NumPad5);
             Assert.Null(host.Menu);
             host.Press(Keys.F5);
             Assert.NotNull(host.Menu);
@@ -175,7 +180,9 @@ namespace SimpleTrainer.Tests
             Select("Monde options", "# Changer le cours du temps #", "Mettre le temps du jeu sur: 16:00");
             Assert.Equal(new object[] { 16, 0, 0 }, Calls("SET_CLOCK_TIME").Single());
 
-            Select("Retour a la page principale", "# Changer la meteo #", "Temps: Blizzard");
+            Select("Retour a la page principale");
+            Assert.Equal("Monde options (page: principale)", host.Menus.Single().Caption);
+            Select("# Changer la meteo #", "Temps: Blizzard");
             Assert.Equal(Weather.Blizzard, World.Weather);
 
             Select("Retour a la page principale", "> Panne d'electricite <", "> Panne d'electricite <");
@@ -217,6 +224,8 @@ namespace SimpleTrainer.Tests
 
             Select("Page: 02");
             Assert.Equal("Les animaux (page: 02)", host.Menu.Caption);
+            Select("Retour a la page: 01");
+            Assert.Equal("Les animaux (page: principale)", host.Menus.Single().Caption);
         }
 
         [Fact]
@@ -286,6 +295,8 @@ namespace SimpleTrainer.Tests
             host.Tick(2);
             Assert.Equal(3, Calls("CLEAR_PLAYER_WANTED_LEVEL").Count);
             Assert.Equal(3, Calls("SET_POLICE_IGNORE_PLAYER").Count);
+            Select("> Jamais etre rechercher <");
+            Assert.Equal(new object[] { host.Player, false }, Calls("SET_POLICE_IGNORE_PLAYER").Last());
         }
 
         [Fact]
@@ -342,6 +353,11 @@ namespace SimpleTrainer.Tests
             Assert.Equal(VehicleDoor.Hood, doors.Single());
             Select("Fermer le capot");
             Assert.Empty(doors);
+
+            host.Exit();
+            Select("Ouvrir le capot", "Fermer toutes les portes etc...");
+            Assert.Equal(new[] { OnFoot, OnFoot }, Texts("subtitle").Skip(1));
+            Assert.Empty(Of("stopped"));
         }
 
         [Fact]
@@ -377,6 +393,8 @@ namespace SimpleTrainer.Tests
 
             Select("Page: 02", "Page: 03", "Page: 04", "Page: 05", "Page: 06", "Page: 07", "Page: 08", "Page: 09", "Page: 10", "Page: 11", "Page: 12", "Donner RatLoader");
             Assert.Equal("RatLoader", Of("created").Last().Entity.Model.Name);
+            Select("Retour a la page: 11", "Retour a la page: 10");
+            Assert.Equal("Faire apparaitre des vehicules (page: 10)", host.Menus.Single().Caption);
             Assert.Empty(Of("stopped"));
         }
 
