@@ -439,8 +439,8 @@ new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) 
         }
 
         /// <summary>
-        /// Active_Menu is set to null after closing so that the back buttons and la() see that no
-        /// menu is open.
+        /// Active_Menu is set to null after closing so that the back buttons and
+        /// Back_To_Main_Menu_5() see that no menu is open.
         /// </summary>
         void Close_Menu()
         {
@@ -452,7 +452,7 @@ new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) 
         /// Each call flips ON_or_OFF_Blackout and passes its new value to the native, so the native
         /// state and the flag stay in step.
         /// </summary>
-        void kz() // Blackout
+        void Toggle_Blackout() // Blackout
         {
             ON_or_OFF_Blackout = !ON_or_OFF_Blackout;
             if (ON_or_OFF_Blackout)
@@ -471,7 +471,7 @@ new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) 
         /// Rebuilds the main menu only when a menu is currently open; with Active_Menu null it does
         /// nothing.
         /// </summary>
-        void la()
+        void Back_To_Main_Menu_5()
         {
             if (Active_Menu != null)
             {
@@ -480,14 +480,14 @@ new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) 
         }
 
         /// <summary>
-        /// Passes 0 as the first argument to the same native that lc() calls with 6.
+        /// Passes 0 as the first argument to the same native that Set_Clock_06() calls with 6.
         /// </summary>
-        static void lb()
+        static void Set_Clock_00()
         {
             Function.Call((Hash)5171176378044663256, 0, 0, 0);
         }
 
-        static void lc()
+        static void Set_Clock_06()
         {
             Function.Call((Hash)5171176378044663256, 6, 0, 0);
         }

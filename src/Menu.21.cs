@@ -10,7 +10,7 @@ namespace French_V___Simple_Trainer
     {
         #region Menu couleur rouille véhicule
         /// ------------------- Couleur rouille du véhicule ---------
-        void Rogue_000()
+        void Primary_Color_Lavender()
         {
             // Every colour method follows this same shape. A player on foot gets the warning and
             // nothing else happens. A player in a vehicle gets a clean body and then the new
@@ -40,11 +40,9 @@ namespace French_V___Simple_Trainer
         /// Goes back to the page built by primary_Page_02. While Active_Menu is null nothing
         /// happens at all: no page is built and View is not called.
         /// </summary>
-        void Rogue_Back()
+        void Open_Primary_Page_02()
         {
-            // The cast to object makes this a plain reference test, so any == operator defined on
-            // the menu type is bypassed.
-            if ((object)Active_Menu != null)
+            if (Active_Menu != null)
             {
                 // primary_Page_02 builds the page, formats it and hands it to View itself.
                 primary_Page_02();
@@ -53,34 +51,35 @@ namespace French_V___Simple_Trainer
 
         /// <summary>
         /// Returns to the menu built by All_vehicles_Menu_Principal. It runs the same steps as
-        /// Rogue_ve_Back_y and Rogue_ve_Back_h, so a change to that path belongs in all three.
+        /// Back_To_All_Vehicles_Menu_6 and Back_To_All_Vehicles_Menu_7, so a change to that path
+        /// belongs in all three.
         /// </summary>
-        void Rogue_ve_Back()
+        void Back_To_All_Vehicles_Menu_5()
         {
-            // The same reference-only null test as in Rogue_Back. A null Active_Menu makes the
-            // whole method do nothing.
-            if ((object)Active_Menu != null)
+            // The same null test as in Open_Primary_Page_02. A null Active_Menu makes the whole
+            // method do nothing.
+            if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
             }
         }
         /// <summary>
-        /// Returns to the menu built by Main_Menu. Main_Back_y and Main_Back_h have identical
-        /// bodies, so any change to the return path has to be copied to them.
+        /// Returns to the menu built by Main_Menu. Back_To_Main_Menu_7 and Back_To_Main_Menu_8 have
+        /// identical bodies, so any change to the return path has to be copied to them.
         /// </summary>
-        void Main_Back()
+        void Back_To_Main_Menu_6()
         {
-            if ((object)Active_Menu != null)
+            if (Active_Menu != null)
             {
                 Main_Menu();
             }
         }
 
         /// <summary>
-        /// Same guard, wash and repaint as Rogue_000; only the colour differs. LavenderBlush is RGB
-        /// (255, 240, 245).
+        /// Same guard, wash and repaint as Primary_Color_Lavender; only the colour differs.
+        /// LavenderBlush is RGB (255, 240, 245).
         /// </summary>
-        void Rogue_001()
+        void Primary_Color_LavenderBlush()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -94,7 +93,7 @@ namespace French_V___Simple_Trainer
 
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.LavenderBlush;
         }
-        void Rogue_002()
+        void Primary_Color_LawnGreen()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -109,7 +108,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.LawnGreen;
         }
 
-        void Rogue_003()
+        void Primary_Color_LemonChiffon()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -124,7 +123,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.LemonChiffon;
         }
 
-        void Rogue_004()
+        void Primary_Color_LightBlue()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -139,7 +138,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.LightBlue;
         }
 
-        void Rogue_005()
+        void Primary_Color_LightCoral()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -154,7 +153,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.LightCoral;
         }
 
-        void Rogue_006()
+        void Primary_Color_LightCyan()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -169,7 +168,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.LightCyan;
         }
 
-        void Rogue_007()
+        void Primary_Color_LightGoldenrodYellow()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -184,7 +183,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.LightGoldenrodYellow;
         }
 
-        void Rogue_008()
+        void Primary_Color_LightGray()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -201,7 +200,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.LightGray;
         }
 
-        void Rogue_009()
+        void Primary_Color_LightGreen()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -216,7 +215,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.LightGreen;
         }
 
-        void Rogue_010()
+        void Primary_Color_LightPink()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -231,7 +230,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.LightPink;
         }
 
-        void Rogue_011()
+        void Primary_Color_LightSalmon()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -246,7 +245,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.LightSalmon;
         }
 
-        void Rogue_012()
+        void Primary_Color_LightSeaGreen()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -261,7 +260,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.LightSeaGreen;
         }
 
-        void Rogue_013()
+        void Primary_Color_LightSkyBlue()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -276,7 +275,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.LightSkyBlue;
         }
 
-        void Rogue_014()
+        void Primary_Color_LightSlateGray()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -291,7 +290,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.LightSlateGray;
         }
 
-        void Rogue_015()
+        void Primary_Color_LightSteelBlue()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -306,7 +305,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.LightSteelBlue;
         }
 
-        void Rogue_016()
+        void Primary_Color_LightYellow()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -321,7 +320,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.LightYellow;
         }
 
-        void Rogue_017()
+        void Primary_Color_Lime()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -338,7 +337,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.Lime;
         }
 
-        void Rogue_018()
+        void Primary_Color_LimeGreen()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -354,7 +353,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.LimeGreen;
         }
 
-        void Rogue_019()
+        void Primary_Color_Linen()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -369,7 +368,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.Linen;
         }
 
-        void Rogue_020()
+        void Primary_Color_Magenta()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -388,34 +387,34 @@ namespace French_V___Simple_Trainer
 
         /// <summary>
         /// Goes back to the page built by primary_Page_03. It keeps the same null rule and step
-        /// as Rogue_Back.
+        /// as Open_Primary_Page_02.
         /// </summary>
-        void Rogue_Back_y()
+        void Open_Primary_Page_03()
         {
             // Nothing is rebuilt or shown unless Active_Menu already holds a menu.
-            if ((object)Active_Menu != null)
+            if (Active_Menu != null)
             {
                 primary_Page_03();
             }
         }
 
         /// <summary>
-        /// Same body as Rogue_ve_Back: rebuild with All_vehicles_Menu_Principal, which formats it
-        /// and adds it to View.
+        /// Same body as Back_To_All_Vehicles_Menu_5: rebuild with All_vehicles_Menu_Principal,
+        /// which formats it and adds it to View.
         /// </summary>
-        void Rogue_ve_Back_y()
+        void Back_To_All_Vehicles_Menu_6()
         {
-            if ((object)Active_Menu != null)
+            if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
             }
         }
         /// <summary>
-        /// Same body as Main_Back: rebuild the main menu through Main_Menu.
+        /// Same body as Back_To_Main_Menu_6: rebuild the main menu through Main_Menu.
         /// </summary>
-        void Main_Back_y()
+        void Back_To_Main_Menu_7()
         {
-            if ((object)Active_Menu != null)
+            if (Active_Menu != null)
             {
                 Main_Menu();
             }
@@ -425,7 +424,7 @@ namespace French_V___Simple_Trainer
         /// Colour methods resume here with the same guard and wash. Maroon is RGB (128, 0, 0), half
         /// the red of Color.Red.
         /// </summary>
-        void Rogue_021()
+        void Primary_Color_Maroon()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -442,7 +441,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.Maroon;
         }
 
-        void Rogue_022()
+        void Primary_Color_MediumAquamarine()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -457,7 +456,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.MediumAquamarine;
         }
 
-        void Rogue_023()
+        void Primary_Color_MediumBlue()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -472,7 +471,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.MediumBlue;
         }
 
-        void Rogue_024()
+        void Primary_Color_MediumOrchid()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -487,7 +486,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.MediumOrchid;
         }
 
-        void Rogue_025()
+        void Primary_Color_MediumPurple()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -502,7 +501,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.MediumPurple;
         }
 
-        void Rogue_026()
+        void Primary_Color_MediumSeaGreen()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -517,7 +516,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.MediumSeaGreen;
         }
 
-        void Rogue_027()
+        void Primary_Color_MediumSlateBlue()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -532,7 +531,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.MediumSlateBlue;
         }
 
-        void Rogue_028()
+        void Primary_Color_MediumSpringGreen()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -547,7 +546,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.MediumSpringGreen;
         }
 
-        void Rogue_029()
+        void Primary_Color_MediumTurquoise()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -562,7 +561,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.MediumTurquoise;
         }
 
-        void Rogue_030()
+        void Primary_Color_MediumVioletRed()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -577,7 +576,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.MediumVioletRed;
         }
 
-        void Rogue_031()
+        void Primary_Color_MidnightBlue()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -592,7 +591,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.MidnightBlue;
         }
 
-        void Rogue_032()
+        void Primary_Color_MintCream()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -607,7 +606,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.MintCream;
         }
 
-        void Rogue_033()
+        void Primary_Color_MistyRose()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -622,7 +621,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.MistyRose;
         }
 
-        void Rogue_034()
+        void Primary_Color_Moccasin()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -637,7 +636,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.Moccasin;
         }
 
-        void Rogue_035()
+        void Primary_Color_NavajoWhite()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -652,7 +651,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.NavajoWhite;
         }
 
-        void Rogue_036()
+        void Primary_Color_Navy()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -668,7 +667,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.Navy;
         }
 
-        void Rogue_037()
+        void Primary_Color_OldLace()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -683,7 +682,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.OldLace;
         }
 
-        void Rogue_038()
+        void Primary_Color_Olive()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -699,7 +698,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.Olive;
         }
 
-        void Rogue_039()
+        void Primary_Color_OliveDrab()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -714,7 +713,7 @@ namespace French_V___Simple_Trainer
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.OliveDrab;
         }
 
-        void Rogue_040()
+        void Primary_Color_Orange()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -726,7 +725,7 @@ namespace French_V___Simple_Trainer
                 Game.Player.Character.CurrentVehicle.DirtLevel = 0.0f;
             }
 
-            // Orange is RGB (255, 165, 0). OrangeRed in Rogue_041 is (255, 69, 0).
+            // Orange is RGB (255, 165, 0). OrangeRed in Primary_Color_OrangeRed is (255, 69, 0).
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.Orange;
         }
 
@@ -734,31 +733,31 @@ namespace French_V___Simple_Trainer
         /// Goes back to the page built by primary_Page_04. It keeps the same null rule as the other
         /// back methods.
         /// </summary>
-        void Rogue_Back_h()
+        void Open_Primary_Page_04()
         {
             // A null Active_Menu leaves the current display untouched.
-            if ((object)Active_Menu != null)
+            if (Active_Menu != null)
             {
                 primary_Page_04();
             }
         }
 
         /// <summary>
-        /// Same body as Rogue_ve_Back and Rogue_ve_Back_y.
+        /// Same body as Back_To_All_Vehicles_Menu_5 and Back_To_All_Vehicles_Menu_6.
         /// </summary>
-        void Rogue_ve_Back_h()
+        void Back_To_All_Vehicles_Menu_7()
         {
-            if ((object)Active_Menu != null)
+            if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
             }
         }
         /// <summary>
-        /// Same body as Main_Back and Main_Back_y.
+        /// Same body as Back_To_Main_Menu_6 and Back_To_Main_Menu_7.
         /// </summary>
-        void Main_Back_h()
+        void Back_To_Main_Menu_8()
         {
-            if ((object)Active_Menu != null)
+            if (Active_Menu != null)
             {
                 Main_Menu();
             }
@@ -767,7 +766,7 @@ namespace French_V___Simple_Trainer
         /// <summary>
         /// Colour methods resume again with the same guard, wash and repaint order.
         /// </summary>
-        void Rogue_041()
+        void Primary_Color_OrangeRed()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -782,7 +781,7 @@ namespace French_V___Simple_Trainer
             // OrangeRed is RGB (255, 69, 0), sitting between Orange and Red.
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.OrangeRed;
         }
-        void Rogue_042()
+        void Primary_Color_Orchid()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -796,7 +795,7 @@ namespace French_V___Simple_Trainer
 
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.Orchid;
         }
-        void Rogue_043()
+        void Primary_Color_PaleGoldenrod()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -810,7 +809,7 @@ namespace French_V___Simple_Trainer
 
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.PaleGoldenrod;
         }
-        void Rogue_044()
+        void Primary_Color_PaleGreen()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -824,7 +823,7 @@ namespace French_V___Simple_Trainer
 
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.PaleGreen;
         }
-        void Rogue_045()
+        void Primary_Color_PaleTurquoise()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -838,7 +837,7 @@ namespace French_V___Simple_Trainer
 
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.PaleTurquoise;
         }
-        void Rogue_046()
+        void Primary_Color_PaleVioletRed()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -852,7 +851,7 @@ namespace French_V___Simple_Trainer
 
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.PaleVioletRed;
         }
-        void Rogue_047()
+        void Primary_Color_PapayaWhip()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -866,7 +865,7 @@ namespace French_V___Simple_Trainer
 
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.PapayaWhip;
         }
-        void Rogue_048()
+        void Primary_Color_PeachPuff()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -880,7 +879,7 @@ namespace French_V___Simple_Trainer
 
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.PeachPuff;
         }
-        void Rogue_049()
+        void Primary_Color_Peru()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -894,7 +893,7 @@ namespace French_V___Simple_Trainer
 
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.Peru;
         }
-        void Rogue_050()
+        void Primary_Color_Pink()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -909,7 +908,7 @@ namespace French_V___Simple_Trainer
             // Pink is RGB (255, 192, 203).
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.Pink;
         }
-        void Rogue_051()
+        void Primary_Color_Plum()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -923,7 +922,7 @@ namespace French_V___Simple_Trainer
 
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.Plum;
         }
-        void Rogue_052()
+        void Primary_Color_PowderBlue()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -937,7 +936,7 @@ namespace French_V___Simple_Trainer
 
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.PowderBlue;
         }
-        void Rogue_053()
+        void Primary_Color_Purple()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -953,7 +952,7 @@ namespace French_V___Simple_Trainer
             // Magenta.
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.Purple;
         }
-        void Rogue_054()
+        void Primary_Color_Red()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -968,7 +967,7 @@ namespace French_V___Simple_Trainer
             // Red is RGB (255, 0, 0), the full-intensity counterpart of Maroon.
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.Red;
         }
-        void Rogue_055()
+        void Primary_Color_RosyBrown()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -982,7 +981,7 @@ namespace French_V___Simple_Trainer
 
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.RosyBrown;
         }
-        void Rogue_056()
+        void Primary_Color_RoyalBlue()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -996,7 +995,7 @@ namespace French_V___Simple_Trainer
 
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.RoyalBlue;
         }
-        void Rogue_057()
+        void Primary_Color_SaddleBrown()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -1010,7 +1009,7 @@ namespace French_V___Simple_Trainer
 
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.SaddleBrown;
         }
-        void Rogue_058()
+        void Primary_Color_Salmon()
         {
             if (!Game.Player.Character.IsInVehicle())
             {
@@ -1024,7 +1023,7 @@ namespace French_V___Simple_Trainer
 
             Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.Salmon;
         }
-        void Rogue_059()
+        void Primary_Color_SandyBrown()
         {
             if (!Game.Player.Character.IsInVehicle())
             {

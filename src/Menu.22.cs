@@ -9,10 +9,10 @@ namespace French_V___Simple_Trainer
     {
         /// <summary>
         /// Every colour handler follows the same pattern: warn if the player is on foot, otherwise
-        /// clear the dirt and set one custom colour. The handlers from here through afj change only
-        /// the primary colour.
+        /// clear the dirt and set one custom colour. The handlers from here through
+        /// Primary_Color_YellowGreen change only the primary colour.
         /// </summary>
-        void aei() {
+        void Primary_Color_SeaGreen() {
             // The ~o~ prefix is a game text formatting code and is part of the message string. The
             // same warning and the same second argument, 1000, appear in every colour handler.
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
@@ -24,101 +24,104 @@ namespace French_V___Simple_Trainer
             // G=139, B=87.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.FromArgb(46, 139, 87);
         }
-        void aej() {
+        void Open_Primary_Page_05() {
             // When Active_Menu is null this does nothing: no page is built and nothing is added to
             // View.
             if (Active_Menu != null) {
-                // This handler builds primary_Page_05. afg and afk follow the same steps for
-                // primary_Page_06 and primary_Page_07.
+                // This handler builds primary_Page_05. Open_Primary_Page_06 and
+                // Open_Primary_Page_07 follow the same steps for primary_Page_06 and
+                // primary_Page_07.
                 primary_Page_05();
             }
         }
         /// <summary>
-        /// afh, afl and agh repeat this exact step: rebuild All_vehicles_Menu_Principal, which
-        /// formats it and adds it to View. A change here has to be made in all four.
+        /// Back_To_All_Vehicles_Menu_9, Back_To_All_Vehicles_Menu_10 and
+        /// Back_To_All_Vehicles_Menu_11 repeat this exact step: rebuild
+        /// All_vehicles_Menu_Principal, which formats it and adds it to View. A change here has to
+        /// be made in all four.
         /// </summary>
-        void aek() {
+        void Back_To_All_Vehicles_Menu_8() {
             if (Active_Menu != null) {
                 All_vehicles_Menu_Principal();
             }
         }
         /// <summary>
-        /// afi, afm and agi repeat these exact steps for Main_Menu. A change here has to be made in
-        /// all four.
+        /// Back_To_Main_Menu_10, Back_To_Main_Menu_11 and Back_To_Main_Menu_12 repeat these exact
+        /// steps for Main_Menu. A change here has to be made in all four.
         /// </summary>
-        void ael() {
+        void Back_To_Main_Menu_9() {
             if (Active_Menu != null) {
                 Main_Menu();
             }
         }
-        void aem() {
+        void Primary_Color_SeaShell() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             // Clearing the dirt before painting means the new colour is seen without old grime
             // over it.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.FromArgb(255, 245, 238);
         }
-        void aen() {
+        void Primary_Color_Sienna() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.FromArgb(160, 82, 45);
         }
-        void aeo() {
+        void Primary_Color_Silver() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.FromArgb(192, 192, 192);
         }
-        void aep() {
+        void Primary_Color_SkyBlue() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.FromArgb(135, 206, 235);
         }
-        void aeq() {
+        void Primary_Color_SlateBlue() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.FromArgb(106, 90, 205);
         }
-        void aer() {
+        void Primary_Color_SlateGray() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.FromArgb(112, 128, 144);
         }
-        void aes() {
+        void Primary_Color_Snow() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.FromArgb(255, 250, 250);
         }
-        void aet() {
+        void Primary_Color_SpringGreen() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.FromArgb(0, 255, 127);
         }
-        void aeu() {
+        void Primary_Color_SteelBlue() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.FromArgb(70, 130, 180);
         }
-        void aev() {
+        void Primary_Color_Tan() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.FromArgb(210, 180, 140);
         }
-        void aew() {
+        void Primary_Color_Teal() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.FromArgb(0, 128, 128);
         }
-        void aex() {
+        void Primary_Color_Thistle() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.FromArgb(216, 191, 216);
         }
-        void aey() {
+        void Primary_Color_Tomato() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.FromArgb(255, 99, 71);
         }
-        void aez() {
+        void Primary_Color_Transparent() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             // Color.Transparent is ARGB (0, 255, 255, 255). Every other colour here is built with
@@ -126,272 +129,272 @@ namespace French_V___Simple_Trainer
             // vehicle does with that alpha is up to CustomPrimaryColor.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.Transparent;
         }
-        void afa() {
+        void Primary_Color_Turquoise() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.FromArgb(64, 224, 208);
         }
-        void afb() {
+        void Primary_Color_Violet() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.FromArgb(238, 130, 238);
         }
-        void afc() {
+        void Primary_Color_Wheat() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.FromArgb(245, 222, 179);
         }
-        void afd() {
+        void Primary_Color_White() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
-            // This is pure white (255, 255, 255). afe's (245, 245, 245) is 10 lower on every
-            // channel, so the two entries paint visibly different whites.
+            // This is pure white (255, 255, 255). Primary_Color_WhiteSmoke's (245, 245, 245) is 10
+            // lower on every channel, so the two entries paint visibly different whites.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.FromArgb(255, 255, 255);
         }
-        void afe() {
+        void Primary_Color_WhiteSmoke() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.FromArgb(245, 245, 245);
         }
-        void aff() {
+        void Primary_Color_Yellow() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.FromArgb(255, 255, 0);
         }
-        void afg() {
+        void Open_Primary_Page_06() {
             if (Active_Menu != null) {
                 primary_Page_06();
             }
         }
-        void afh() {
+        void Back_To_All_Vehicles_Menu_9() {
             if (Active_Menu != null) {
                 All_vehicles_Menu_Principal();
             }
         }
-        void afi() {
+        void Back_To_Main_Menu_10() {
             if (Active_Menu != null) {
                 Main_Menu();
             }
         }
-        void afj() {
+        void Primary_Color_YellowGreen() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomPrimaryColor = Color.FromArgb(154, 205, 50);
         }
-        void afk() {
+        void Open_Primary_Page_07() {
             if (Active_Menu != null) {
                 primary_Page_07();
             }
         }
-        void afl() {
+        void Back_To_All_Vehicles_Menu_10() {
             if (Active_Menu != null) {
                 All_vehicles_Menu_Principal();
             }
         }
-        void afm() {
+        void Back_To_Main_Menu_11() {
             if (Active_Menu != null) {
                 Main_Menu();
             }
         }
         /// <summary>
-        /// From here through agz the handlers change only CustomSecondaryColor, and the primary
-        /// colour is left as it was.
+        /// From here through Secondary_DarkTurquoise the handlers change only CustomSecondaryColor,
+        /// and the primary colour is left as it was.
         /// </summary>
-        void afn() {
+        void Secondary_AliceBlue() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(240, 248, 255);
         }
-        void afo() {
+        void Secondary_AntiqueWhite() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(250, 235, 215);
         }
-        void afp() {
+        void Secondary_Aqua() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
-            // agj sets the same secondary colour (0, 255, 255). Changing the value in one handler
-            // does not change the other.
+            // Secondary_Cyan sets the same secondary colour (0, 255, 255). Changing the value in
+            // one handler does not change the other.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(0, 255, 255);
         }
-        void afq() {
+        void Secondary_Aquamarine() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(127, 255, 212);
         }
-        void afr() {
+        void Secondary_Azure() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(240, 255, 255);
         }
-        void afs() {
+        void Secondary_Beige() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(245, 245, 220);
         }
-        void aft() {
+        void Secondary_Bisque() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(255, 228, 196);
         }
-        void afu() {
+        void Secondary_Black() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             // FromArgb(0, 0, 0) is opaque black with alpha 255, not a transparent colour. Alpha 0
             // needs Color.Transparent or the four-argument overload.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(0, 0, 0);
         }
-        void afv() {
+        void Secondary_BlanchedAlmond() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(255, 235, 205);
         }
-        void afw() {
+        void Secondary_Blue() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(0, 0, 255);
         }
-        void afx() {
+        void Secondary_BlueViolet() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(138, 43, 226);
         }
-        void afy() {
+        void Secondary_Brown() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(165, 42, 42);
         }
-        void afz() {
+        void Secondary_BurlyWood() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(222, 184, 135);
         }
-        void aga() {
+        void Secondary_CadetBlue() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(95, 158, 160);
         }
-        void agb() {
+        void Secondary_Chartreuse() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(127, 255, 0);
         }
-        void agc() {
+        void Secondary_Chocolate() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(210, 105, 30);
         }
-        void agd() {
+        void Secondary_Coral() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(255, 127, 80);
         }
-        void age() {
+        void Secondary_CornflowerBlue() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(100, 149, 237);
         }
-        void agf() {
+        void Secondary_Cornsilk() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(255, 248, 220);
         }
-        void agg() {
+        void Secondary_Crimson() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(220, 20, 60);
         }
-        void agh() {
+        void Back_To_All_Vehicles_Menu_11() {
             if (Active_Menu != null) {
                 All_vehicles_Menu_Principal();
             }
         }
-        void agi() {
+        void Back_To_Main_Menu_12() {
             if (Active_Menu != null) {
                 Main_Menu();
             }
         }
-        void agj() {
+        void Secondary_Cyan() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(0, 255, 255);
         }
-        void agk() {
+        void Secondary_DarkBlue() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(0, 0, 139);
         }
-        void agl() {
+        void Secondary_DarkCyan() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(0, 139, 139);
         }
-        void agm() {
+        void Secondary_DarkGoldenrod() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(184, 134, 11);
         }
-        void agn() {
+        void Secondary_DarkGray() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(169, 169, 169);
         }
-        void ago() {
+        void Secondary_DarkGreen() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(0, 100, 0);
         }
-        void agp() {
+        void Secondary_DarkKhaki() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(189, 183, 107);
         }
-        void agq() {
+        void Secondary_DarkMagenta() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(139, 0, 139);
         }
-        void agr() {
+        void Secondary_DarkOliveGreen() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(85, 107, 47);
         }
-        void ags() {
+        void Secondary_DarkOrange() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(255, 140, 0);
         }
-        void agt() {
+        void Secondary_DarkOrchid() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(153, 50, 204);
         }
-        void agu() {
+        void Secondary_DarkRed() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(139, 0, 0);
         }
-        void agv() {
+        void Secondary_DarkSalmon() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(233, 150, 122);
         }
-        void agw() {
+        void Secondary_DarkSeaGreen() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(143, 188, 139);
         }
-        void agx() {
+        void Secondary_DarkSlateBlue() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(72, 61, 139);
         }
-        void agy() {
+        void Secondary_DarkSlateGray() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(47, 79, 79);
         }
-        void agz() {
+        void Secondary_DarkTurquoise() {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = Color.FromArgb(0, 206, 209);

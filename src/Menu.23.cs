@@ -7,11 +7,11 @@ namespace French_V___Simple_Trainer
     public partial class Menu : Script
     {
         /// <summary>
-        /// Every ViNN method below has one shape: warn when on foot, otherwise clear the dirt level
-        /// and set the custom secondary colour. Only the Color constant differs. Nothing is
-        /// returned and the primary colour is never touched.
+        /// Every Secondary_ colour method below has one shape: warn when on foot, otherwise clear
+        /// the dirt level and set the custom secondary colour. Only the Color constant differs.
+        /// Nothing is returned and the primary colour is never touched.
         /// </summary>
-        void Vi11()
+        void Secondary_DarkViolet()
         {
             // The on-foot warning does not return, so execution always falls through. Only the
             // IsInVehicle tests on the next two lines keep CurrentVehicle from being reached while
@@ -26,11 +26,11 @@ namespace French_V___Simple_Trainer
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.DarkViolet;
         }
         /// <summary>
-        /// Fuchsia and Magenta are the same library colour, R255 G0 B255, so this entry and Vi55
-        /// give identical paint. Changing one of them does not make the two entries look different
-        /// unless the other is left alone.
+        /// Fuchsia and Magenta are the same library colour, R255 G0 B255, so this entry and
+        /// Secondary_Magenta give identical paint. Changing one of them does not make the two
+        /// entries look different unless the other is left alone.
         /// </summary>
-        void Vi12()
+        void Secondary_DeepPink()
         {
             // ~o~ is the game's inline colour code for the notification text. The French text
             // tells the player to get into a vehicle first. The same message and the 1000 argument
@@ -40,12 +40,12 @@ namespace French_V___Simple_Trainer
             // DeepPink is R255 G20 B147.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.DeepPink;
         }
-        void Vi13()
+        void Secondary_DeepSkyBlue()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
-            // DeepSkyBlue is R0 G191 B255. It is close to LightSkyBlue in Vi48 but much more
-            // saturated.
+            // DeepSkyBlue is R0 G191 B255. It is close to LightSkyBlue in Secondary_LightSkyBlue
+            // but much more saturated.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.DeepSkyBlue;
         }
         void Open_Secondary_Main_Page()
@@ -76,28 +76,28 @@ namespace French_V___Simple_Trainer
                 Main_Menu();
             }
         }
-        void Vi14()
+        void Secondary_DimGray()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
-            // DimGray is R105 G105 B105, darker than Gray in Vi25 at 128 per channel.
+            // DimGray is R105 G105 B105, darker than Gray in Secondary_Gray at 128 per channel.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.DimGray;
         }
-        void Vi15()
+        void Secondary_DodgerBlue()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             // DodgerBlue is R30 G144 B255.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.DodgerBlue;
         }
-        void Vi16()
+        void Secondary_Firebrick()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             // Firebrick is R178 G34 B34.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.Firebrick;
         }
-        void Vi17()
+        void Secondary_FloralWhite()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
@@ -105,7 +105,7 @@ namespace French_V___Simple_Trainer
             // white by only a few units per channel.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.FloralWhite;
         }
-        void Vi18()
+        void Secondary_ForestGreen()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
@@ -113,99 +113,100 @@ namespace French_V___Simple_Trainer
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.ForestGreen;
 
         }
-        void Vi19()
+        void Secondary_Fuchsia()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.Fuchsia;
         }
-        void Vi20()
+        void Secondary_Gainsboro()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
-            // Gainsboro is R220 G220 B220, only 9 per channel above LightGray in Vi43 at 211.
+            // Gainsboro is R220 G220 B220, only 9 per channel above LightGray in
+            // Secondary_LightGray at 211.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.Gainsboro;
         }
-        void Vi21()
+        void Secondary_GhostWhite()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             // GhostWhite is R248 G248 B255, a slight blue tint on white.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.GhostWhite;
         }
-        void Vi23()
+        void Secondary_Gold()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             // Gold is R255 G215 B0.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.Gold;
         }
-        void Vi24()
+        void Secondary_Goldenrod()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.Goldenrod;
         }
-        void Vi25()
+        void Secondary_Gray()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             // Gray in the library is R128 G128 B128, a mid grey.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.Gray;
         }
-        void Vi26()
+        void Secondary_Green()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
-            // Green in the library is R0 G128 B0, half the brightness of Lime in Vi52 at R0 G255
-            // B0.
+            // Green in the library is R0 G128 B0, half the brightness of Lime in Secondary_Lime at
+            // R0 G255 B0.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.Green;
         }
-        void Vi27()
+        void Secondary_GreenYellow()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.GreenYellow;
         }
-        void Vi28()
+        void Secondary_Honeydew()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.Honeydew;
         }
-        void Vi29()
+        void Secondary_HotPink()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.HotPink;
         }
-        void Vi30()
+        void Secondary_IndianRed()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.IndianRed;
         }
-        void Vi31()
+        void Secondary_Indigo()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             // Indigo is R75 G0 B130.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.Indigo;
         }
-        void Vi32()
+        void Secondary_Ivory()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             // Ivory is R255 G255 B240.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.Ivory;
         }
-        void Vi34()
+        void Secondary_Khaki()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.Khaki;
         }
-        void Vi35()
+        void Secondary_Lavender()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
@@ -235,129 +236,129 @@ namespace French_V___Simple_Trainer
                 Main_Menu();
             }
         }
-        void Vi36()
+        void Secondary_LavenderBlush()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.LavenderBlush;
         }
-        void Vi37()
+        void Secondary_LawnGreen()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.LawnGreen;
         }
-        void Vi38()
+        void Secondary_LemonChiffon()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.LemonChiffon;
         }
-        void Vi39()
+        void Secondary_LightBlue()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.LightBlue;
         }
-        void Vi40()
+        void Secondary_LightCoral()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.LightCoral;
         }
-        void Vi41()
+        void Secondary_LightCyan()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.LightCyan;
         }
-        void Vi42()
+        void Secondary_LightGoldenrodYellow()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.LightGoldenrodYellow;
         }
-        void Vi43()
+        void Secondary_LightGray()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             // LightGray is R211 G211 B211.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.LightGray;
         }
-        void Vi44()
+        void Secondary_LightGreen()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.LightGreen;
         }
-        void Vi45()
+        void Secondary_LightPink()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.LightPink;
         }
-        void Vi46()
+        void Secondary_LightSalmon()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.LightSalmon;
         }
-        void Vi47()
+        void Secondary_LightSeaGreen()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.LightSeaGreen;
         }
-        void Vi48()
+        void Secondary_LightSkyBlue()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.LightSkyBlue;
         }
-        void Vi49()
+        void Secondary_LightSlateGray()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             // LightSlateGray is R119 G136 B153, a bluish grey rather than a neutral one.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.LightSlateGray;
         }
-        void Vi50()
+        void Secondary_LightSteelBlue()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.LightSteelBlue;
         }
-        void Vi51()
+        void Secondary_LightYellow()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.LightYellow;
         }
-        void Vi52()
+        void Secondary_Lime()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             // Lime is R0 G255 B0, the full-brightness green.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.Lime;
         }
-        void Vi53()
+        void Secondary_LimeGreen()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             // LimeGreen is R50 G205 B50, distinct from Lime despite the similar name.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.LimeGreen;
         }
-        void Vi54()
+        void Secondary_Linen()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.Linen;
         }
-        void Vi55()
+        void Secondary_Magenta()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
-            // Magenta is R255 G0 B255, the same value Vi19 sets through Fuchsia.
+            // Magenta is R255 G0 B255, the same value Secondary_Fuchsia sets through Fuchsia.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.Magenta;
         }
         void Open_Secondary_Page_03()
@@ -384,106 +385,106 @@ namespace French_V___Simple_Trainer
                 Main_Menu();
             }
         }
-        void Vi56()
+        void Secondary_Maroon()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             // Maroon is R128 G0 B0.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.Maroon;
         }
-        void Vi57()
+        void Secondary_MediumAquamarine()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.MediumAquamarine;
         }
-        void Vi58()
+        void Secondary_MediumBlue()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.MediumBlue;
         }
-        void Vi59()
+        void Secondary_MediumOrchid()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.MediumOrchid;
         }
-        void Vi60()
+        void Secondary_MediumPurple()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.MediumPurple;
         }
-        void Vi61()
+        void Secondary_MediumSeaGreen()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.MediumSeaGreen;
         }
-        void Vi62()
+        void Secondary_MediumSlateBlue()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.MediumSlateBlue;
         }
-        void Vi63()
+        void Secondary_MediumSpringGreen()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.MediumSpringGreen;
         }
-        void Vi64()
+        void Secondary_MediumTurquoise()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.MediumTurquoise;
         }
-        void Vi65()
+        void Secondary_MediumVioletRed()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.MediumVioletRed;
         }
-        void Vi66()
+        void Secondary_MidnightBlue()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
-            // MidnightBlue is R25 G25 B112, close to Navy in Vi71 at R0 G0 B128.
+            // MidnightBlue is R25 G25 B112, close to Navy in Secondary_Navy at R0 G0 B128.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.MidnightBlue;
         }
-        void Vi67()
+        void Secondary_MintCream()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.MintCream;
         }
-        void Vi68()
+        void Secondary_MistyRose()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.MistyRose;
         }
-        void Vi69()
+        void Secondary_Moccasin()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.Moccasin;
         }
-        void Vi70()
+        void Secondary_NavajoWhite()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.NavajoWhite;
         }
-        void Vi71()
+        void Secondary_Navy()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;
             // Navy is R0 G0 B128.
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.CustomSecondaryColor = System.Drawing.Color.Navy;
         }
-        void Vi72()
+        void Secondary_OldLace()
         {
             if (!Game.Player.Character.IsInVehicle()) msg("~o~Tu dois etre dans un vehicule en premier.", 1000);
             if (Game.Player.Character.IsInVehicle()) Game.Player.Character.CurrentVehicle.DirtLevel = 0;

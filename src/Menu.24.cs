@@ -74,11 +74,11 @@ namespace French_V___Simple_Trainer
         }
 
         /// <summary>
-        /// Priumaire_Menu_Principal5 is one of several handlers with this exact body. Each calls
+        /// Back_To_All_Vehicles_Menu_12 is one of several handlers with this exact body. Each calls
         /// All_vehicles_Menu_Principal, which formats and adds its page, and they differ only in
         /// name, so every menu entry pointing at any of them lands on the same page.
         /// </summary>
-        void Priumaire_Menu_Principal5()
+        void Back_To_All_Vehicles_Menu_12()
         {
 
             if (Active_Menu != null)
@@ -323,7 +323,7 @@ namespace French_V___Simple_Trainer
 
         }
 
-        void Priumaire_Menu_Principal6()
+        void Back_To_All_Vehicles_Menu_13()
         {
 
             if (Active_Menu != null)
@@ -570,7 +570,7 @@ namespace French_V___Simple_Trainer
 
         }
 
-        void Priumaire_Menu_Principal()
+        void Back_To_All_Vehicles_Menu_14()
         {
 
             if (Active_Menu != null)
@@ -628,7 +628,7 @@ namespace French_V___Simple_Trainer
 
         }
 
-        void Priumaire_Menu_Principal2()
+        void Back_To_All_Vehicles_Menu_15()
         {
 
             if (Active_Menu != null)
@@ -804,7 +804,7 @@ namespace French_V___Simple_Trainer
         /// Another of the identical handlers that reopen the All_vehicles_Menu_Principal page; it
         /// differs from the others only in name.
         /// </summary>
-        void Priumaire_Menu_Principal3()
+        void Back_To_All_Vehicles_Menu_16()
         {
 
             if (Active_Menu != null)
@@ -976,10 +976,10 @@ namespace French_V___Simple_Trainer
         }
 
         /// <summary>
-        /// Despite the Page_02 in its name, this opens the page built by All_vehicles_Menu_Page_01.
-        /// Priumaire_Menu_Page_01 below opens the one built by All_vehicles_Menu_Principal.
+        /// Opens the page built by All_vehicles_Menu_Page_01. Back_To_All_Vehicles_Menu_17 below
+        /// opens the one built by All_vehicles_Menu_Principal.
         /// </summary>
-        void Priumaire_Menu_Page_02()
+        void Open_All_vehicles_Menu_Page_01()
         {
 
             if (Active_Menu != null)
@@ -992,11 +992,11 @@ namespace French_V___Simple_Trainer
         }
 
         /// <summary>
-        /// This body is identical to Priumaire_Menu_Principal and its numbered forms. All of them
+        /// This body is identical to the other Back_To_All_Vehicles_Menu handlers. All of them
         /// rebuild through All_vehicles_Menu_Principal, so any of them can be bound to a menu entry
         /// with the same result.
         /// </summary>
-        void Priumaire_Menu_Page_01()
+        void Back_To_All_Vehicles_Menu_17()
         {
 
             if (Active_Menu != null)

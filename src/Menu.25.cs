@@ -12,7 +12,7 @@ namespace French_V___Simple_Trainer
 
         //-----------------------Page 01-------------------------//
         //-------- All_vehicles_Menu_Page_01 Item_01 -----------//
-        private void anz()
+        private void Burrito()
         {
             // Every vehicle entry on every page is this same single call. Only the model name
             // passed to v_Model differs, so the string alone decides what the menu line spawns. It
@@ -20,52 +20,52 @@ namespace French_V___Simple_Trainer
             v_Model("Burrito");
         }
         //-------- All_vehicles_Menu_Page_01 Item_02 -----------//
-        private void aoa()
+        private void Burrito2()
         {
             v_Model("Burrito2");
         }
         //-------- All_vehicles_Menu_Page_01 Item_03 -----------//
-        private void aob()
+        private void Burrito3()
         {
             v_Model("Burrito3");
         }
         //-------- All_vehicles_Menu_Page_01 Item_04 -----------//
-        private void aoc()
+        private void Burrito4()
         {
             v_Model("Burrito4");
         }
         //-------- All_vehicles_Menu_Page_01 Item_05 -----------//
-        private void aod()
+        private void Burrito5()
         {
             v_Model("Burrito5");
         }
         //-------- All_vehicles_Menu_Page_01 Item_06 -----------//
-        private void aoe()
+        private void Bus()
         {
             v_Model("Bus");
         }
         //-------- All_vehicles_Menu_Page_01 Item_07 -----------//
-        private void aof()
+        private void Buzzard()
         {
             v_Model("Buzzard");
         }
         //-------- All_vehicles_Menu_Page_01 Item_08 -----------//
-        private void aog()
+        private void Buzzard2()
         {
             v_Model("Buzzard2");
         }
         //-------- All_vehicles_Menu_Page_01 Item_09 -----------//
-        private void aoh()
+        private void CableCar()
         {
             v_Model("CableCar");
         }
         //-------- All_vehicles_Menu_Page_01 Item_10 -----------//
-        private void aoi()
+        private void Caddy()
         {
             v_Model("Caddy");
         }
         //-------- All_vehicles_Menu_Page_01 Item_96 -----------//
-        private void aoj()
+        private void Open_All_vehicles_Menu_Page_02()
         {
             // Nothing happens unless a menu is already active. The null check reads Active_Menu
             // before the next page is built.
@@ -75,7 +75,7 @@ namespace French_V___Simple_Trainer
             }
         }
         //-------- All_vehicles_Menu_Page_01 Item_97 -----------//
-        private void aok()
+        private void Back_To_All_Vehicles_Menu_18()
         {
             // Same step as the next-page entry, but the vehicle menu root is rebuilt
             // instead of a page. The user leaves the paged list directly, at any page depth.
@@ -85,7 +85,7 @@ namespace French_V___Simple_Trainer
             }
         }
         //-------- All_vehicles_Menu_Page_01 Item_98 -----------//
-        private void aol()
+        private void Back_To_Main_Menu_13()
         {
             // Goes all the way up to Main_Menu with the same guarded call. No page number is
             // involved, so this entry is identical on every page.
@@ -97,7 +97,7 @@ namespace French_V___Simple_Trainer
 
         //-----------------------Page 02-------------------------//
         //-------- All_vehicles_Menu_Page_02 Item_11 -----------//
-        private void aom()
+        private void Caddy2()
         {
             // Page 02 picks up the alphabetical list where page 01 stopped (Caddy, then Caddy2).
             // From here on a page holds twenty entries. Page N holds items 20N-29 to 20N-10; for
@@ -105,109 +105,109 @@ namespace French_V___Simple_Trainer
             v_Model("Caddy2");
         }
         //-------- All_vehicles_Menu_Page_02 Item_12 -----------//
-        private void aon()
+        private void Camper()
         {
             v_Model("Camper");
         }
         //-------- All_vehicles_Menu_Page_02 Item_13 -----------//
-        private void aoo()
+        private void Carbonizzare()
         {
             v_Model("Carbonizzare");
         }
         //-------- All_vehicles_Menu_Page_02 Item_14 -----------//
-        private void aop()
+        private void CarbonRS()
         {
             v_Model("CarbonRS");
         }
         //-------- All_vehicles_Menu_Page_02 Item_15 -----------//
-        private void aoq()
+        private void Cargobob()
         {
             v_Model("Cargobob");
         }
         //-------- All_vehicles_Menu_Page_02 Item_16 -----------//
-        private void aor()
+        private void Cargobob2()
         {
             v_Model("Cargobob2");
         }
         //-------- All_vehicles_Menu_Page_02 Item_17 -----------//
-        private void aos()
+        private void Cargobob3()
         {
             v_Model("Cargobob3");
         }
         //-------- All_vehicles_Menu_Page_02 Item_18 -----------//
-        private void aot()
+        private void CargoPlane()
         {
             v_Model("CargoPlane");
         }
         //-------- All_vehicles_Menu_Page_02 Item_19 -----------//
-        private void aou()
+        private void Casco()
         {
             v_Model("Casco");
         }
         //-------- All_vehicles_Menu_Page_02 Item_20 -----------//
-        private void aov()
+        private void Cavalcade()
         {
             v_Model("Cavalcade");
         }
         //-------- All_vehicles_Menu_Page_02 Item_21 -----------//
-        private void aow()
+        private void Cavalcade2()
         {
             v_Model("Cavalcade2");
         }
         //-------- All_vehicles_Menu_Page_02 Item_22 -----------//
-        private void aox()
+        private void Cheetah()
         {
             v_Model("Cheetah");
         }
         //-------- All_vehicles_Menu_Page_02 Item_23 -----------//
-        private void aoy()
+        private void Coach()
         {
             v_Model("Coach");
         }
         //-------- All_vehicles_Menu_Page_02 Item_24 -----------//
 
-        private void aoz()
+        private void CogCabrio()
         {
             v_Model("CogCabrio");
         }
         //-------- All_vehicles_Menu_Page_02 Item_25 -----------//
 
-        private void apa()
+        private void Comet2()
         {
             v_Model("Comet2");
         }
         //-------- All_vehicles_Menu_Page_02 Item_26 -----------//
 
-        private void apb()
+        private void Coquette()
         {
             v_Model("Coquette");
         }
         //-------- All_vehicles_Menu_Page_02 Item_27 -----------//
 
-        private void apc()
+        private void Coquette2()
         {
             v_Model("Coquette2");
         }
         //-------- All_vehicles_Menu_Page_02 Item_28 -----------//
 
-        private void apd()
+        private void Cruiser()
         {
             v_Model("Cruiser");
         }
         //-------- All_vehicles_Menu_Page_02 Item_29 -----------//
 
-        private void ape()
+        private void Crusader()
         {
             v_Model("Crusader");
         }
         //-------- All_vehicles_Menu_Page_02 Item_30 -----------//
 
-        private void apf()
+        private void Cuban800()
         {
             v_Model("Cuban800");
         }
         //-------- All_vehicles_Menu_Page_02 Item_96 -----------//
-        private void apg()
+        private void Open_All_vehicles_Menu_Page_03()
         {
             // Only the builder called here changes from page to page, here
             // All_vehicles_Menu_Page_03. Adding a page needs its own builder plus this guarded
@@ -219,7 +219,7 @@ namespace French_V___Simple_Trainer
         }
         //-------- All_vehicles_Menu_Page_02 Item_97 -----------//
 
-        private void aph()
+        private void Back_To_All_Vehicles_Menu_19()
         {
             // Back to the vehicle menu root. Nothing about the current page is kept, so returning
             // to the list later starts from the root's own entries.
@@ -229,7 +229,7 @@ namespace French_V___Simple_Trainer
             }
         }
         //-------- All_vehicles_Menu_Page_02 Item_98 -----------//
-        private void api()
+        private void Back_To_Main_Menu_14()
         {
             // Jumps to Main_Menu. It is guarded by the same Active_Menu check, so it does nothing
             // while no menu is active.
@@ -242,7 +242,7 @@ namespace French_V___Simple_Trainer
         //-----------------------Page 03-------------------------//
         //-------- All_vehicles_Menu_Page_03 Item_31 -----------//
 
-        private void apj()
+        private void Cutter()
         {
             // Page 03 follows Cuban800 at the end of page 02. By 20N-29 to 20N-10 with N = 3, it
             // holds items 31 to 50. Inserting a model earlier in the list would shift each later
@@ -252,120 +252,120 @@ namespace French_V___Simple_Trainer
         }
         //-------- All_vehicles_Menu_Page_03 Item_32 -----------//
 
-        private void apk()
+        private void Daemon()
         {
             v_Model("Daemon");
         }
         //-------- All_vehicles_Menu_Page_03 Item_33 -----------//
 
-        private void apl()
+        private void Dilettante()
         {
             v_Model("Dilettante");
         }
         //-------- All_vehicles_Menu_Page_03 Item_34 -----------//
 
-        private void apm()
+        private void Dilettante2()
         {
             v_Model("Dilettante2");
         }
         //-------- All_vehicles_Menu_Page_03 Item_35 -----------//
 
-        private void apn()
+        private void Dinghy()
         {
             v_Model("Dinghy");
         }
         //-------- All_vehicles_Menu_Page_03 Item_36 -----------//
 
-        private void apo()
+        private void Dinghy2()
         {
             v_Model("Dinghy2");
         }
         //-------- All_vehicles_Menu_Page_03 Item_37 -----------//
 
-        private void app()
+        private void DLoader()
         {
             v_Model("DLoader");
         }
         //-------- All_vehicles_Menu_Page_03 Item_38 -----------//
 
-        private void apq()
+        private void Docktug()
         {
             v_Model("Docktug");
         }
         //-------- All_vehicles_Menu_Page_03 Item_39 -----------//
 
-        private void apr()
+        private void Dodo()
         {
             v_Model("Dodo");
         }
         //-------- All_vehicles_Menu_Page_03 Item_40 -----------//
 
-        private void aps()
+        private void Dominator()
         {
             v_Model("Dominator");
         }
         //-------- All_vehicles_Menu_Page_03 Item_41 -----------//
         
-        private void apt()
+        private void Dominator2()
         {
             v_Model("Dominator2");
         }
         //-------- All_vehicles_Menu_Page_03 Item_42 -----------//
 
-        private void apu()
+        private void Double()
         {
             v_Model("Double");
         }
         //-------- All_vehicles_Menu_Page_03 Item_43 -----------//
 
 
-        private void apv()
+        private void Dubsta()
         {
             v_Model("Dubsta");
         }
         //-------- All_vehicles_Menu_Page_03 Item_44 -----------//
 
-        private void apw()
+        private void Dubsta2()
         {
             v_Model("Dubsta2");
         }
         //-------- All_vehicles_Menu_Page_03 Item_45 -----------//
 
-        private void apx()
+        private void Dubsta3()
         {
             v_Model("Dubsta3");
         }
         //-------- All_vehicles_Menu_Page_03 Item_46 -----------//
 
-        private void apy()
+        private void Dukes()
         {
             v_Model("Dukes");
         }
         //-------- All_vehicles_Menu_Page_03 Item_47 -----------//
-        private void apz()
+        private void Dukes2()
         {
             v_Model("Dukes2");
         }
         //-------- All_vehicles_Menu_Page_03 Item_48 -----------//
 
-        private void aqa()
+        private void Dump()
         {
             v_Model("Dump");
         }
         //-------- All_vehicles_Menu_Page_03 Item_49 -----------//
 
-        private void aqb()
+        private void Dune()
         {
             v_Model("Dune");
         }
         //-------- All_vehicles_Menu_Page_03 Item_50 -----------//
 
-        private void aqc()
+        private void Dune2()
         {
             v_Model("Dune2");
         }
         //-------- All_vehicles_Menu_Page_03 Item_96 -----------//
-        private void aqd()
+        private void Open_All_vehicles_Menu_Page_04()
         {
             // Opens page 04 once page 03 is finished. The value checked against null is the one
             // present before All_vehicles_Menu_Page_04 runs.
@@ -375,7 +375,7 @@ namespace French_V___Simple_Trainer
             }
         }
         //-------- All_vehicles_Menu_Page_03 Item_97 -----------//
-        private void aqe()
+        private void Back_To_All_Vehicles_Menu_20()
         {
             // Returns to the vehicle menu root from page 03, like the other navigation entries.
             if (Active_Menu != null)
@@ -384,7 +384,7 @@ namespace French_V___Simple_Trainer
             }
         }
         //-------- All_vehicles_Menu_Page_03 Item_98 -----------//
-       private void aqf()
+       private void Back_To_Main_Menu_15()
         {
             // Main menu entry for page 03. Like every navigation entry it rebuilds its target
             // before showing it; it does not reuse a stored menu.
@@ -397,7 +397,7 @@ namespace French_V___Simple_Trainer
         //-----------------------Page 04-------------------------//
         //-------- All_vehicles_Menu_Page_04 Item_51 -----------//
 
-        private void aqg()
+        private void Elegy2()
         {
             // Page 04 continues after Dune2, the last entry of page 03. By 20N-29 to 20N-10 with N
             // = 4, it holds items 51 to 70.
@@ -405,108 +405,108 @@ namespace French_V___Simple_Trainer
         }
         //-------- All_vehicles_Menu_Page_04 Item_52 -----------//
 
-        private void aqh()
+        private void Emperor()
         {
             v_Model("Emperor");
         }
         //-------- All_vehicles_Menu_Page_04 Item_53 -----------//
 
-        private void aqi()
+        private void Emperor2()
         {
             v_Model("Emperor2");
         }
         //-------- All_vehicles_Menu_Page_04 Item_54 -----------//
 
-        private void aqj()
+        private void Emperor3()
         {
             v_Model("Emperor3");
         }
         //-------- All_vehicles_Menu_Page_04 Item_55 -----------//
 
-        private void aqk()
+        private void Enduro()
         {
             v_Model("Enduro");
         }
         //-------- All_vehicles_Menu_Page_04 Item_56 -----------//
-        private void aql()
+        private void EntityXF()
         {
             v_Model("EntityXF");
         }
         //-------- All_vehicles_Menu_Page_04 Item_57 -----------//
 
-        private void aqm()
+        private void Exemplar()
         {
             v_Model("Exemplar");
         }
         //-------- All_vehicles_Menu_Page_04 Item_58 -----------//
-        private void aqn()
+        private void F620()
         {
             v_Model("F620");
         }
         //-------- All_vehicles_Menu_Page_04 Item_59 -----------//
-        private void aqo()
+        private void Faggio2()
         {
             v_Model("Faggio2");
         }
         //-------- All_vehicles_Menu_Page_04 Item_60 -----------//
-        private void aqp()
+        private void FBI()
         {
             v_Model("FBI");
         }
         //-------- All_vehicles_Menu_Page_04 Item_61 -----------//
-       private void aqq()
+       private void FBI2()
         {
             v_Model("FBI2");
         }
         //-------- All_vehicles_Menu_Page_04 Item_62 -----------//
-        private void aqr()
+        private void Felon()
         {
             v_Model("Felon");
         }
         //-------- All_vehicles_Menu_Page_04 Item_63 -----------//
-        private void aqs()
+        private void Felon2()
         {
             v_Model("Felon2");
         }
         //-------- All_vehicles_Menu_Page_04 Item_64 -----------//
-        private void aqt()
+        private void Feltzer2()
         {
             v_Model("Feltzer2");
         }
         //-------- All_vehicles_Menu_Page_04 Item_65 -----------//
-        private void aqu()
+        private void FireTruck()
         {
             v_Model("FireTruck");
         }
         //-------- All_vehicles_Menu_Page_04 Item_66 -----------//
-        private void aqv()
+        private void Fixter()
         {
             v_Model("Fixter");
         }
         //-------- All_vehicles_Menu_Page_04 Item_67 -----------//
-        private void aqw()
+        private void Flatbed()
         {
             v_Model("Flatbed");
         }
         //-------- All_vehicles_Menu_Page_04 Item_68 -----------//
-        private void aqx()
+        private void Forklift()
         {
             v_Model("Forklift");
         }
         //-------- All_vehicles_Menu_Page_04 Item_69 -----------//
-        private void aqy()
+        private void Fq2()
         {
             v_Model("Fq2");
         }
         //-------- All_vehicles_Menu_Page_04 Item_70 -----------//
-        private void aqz()
+        private void Frogger()
         {
             v_Model("Frogger");
         }
 
         //-------- All_vehicles_Menu_Page_04 Item_96 -----------//
 
-        private void ara()
+        private void Open_All_vehicles_Menu_Page_05()
         {
             // Opens page 05. If Active_Menu is null at selection time, no page is built and the
             // view is left unchanged.
@@ -517,7 +517,7 @@ namespace French_V___Simple_Trainer
         }
         //-------- All_vehicles_Menu_Page_04 Item_97 -----------//
 
-        private void arb()
+        private void Back_To_All_Vehicles_Menu_21()
         {
             // Vehicle menu root from page 04. The builder call is All_vehicles_Menu_Principal, the
             // same one every page's Item_97 uses.
@@ -528,7 +528,7 @@ namespace French_V___Simple_Trainer
         }
         //-------- All_vehicles_Menu_Page_04 Item_98 -----------//
 
-        private void arc()
+        private void Back_To_Main_Menu_16()
         {
             // Main menu from page 04.
             if (Active_Menu != null)
@@ -540,109 +540,109 @@ namespace French_V___Simple_Trainer
         //-----------------------Page 05-------------------------//
         //-------- All_vehicles_Menu_Page_05 Item_71 -----------//
 
-        private void ard()
+        private void Frogger2()
         {
             // Page 05 starts at Frogger2, right after Frogger on page 04, so the numbered variant
             // keeps its alphabetical place next to its base model. It holds items 71 to 90.
             v_Model("Frogger2");
         }
         //-------- All_vehicles_Menu_Page_05 Item_72 -----------//
-        private void are()
+        private void Fugitive()
         {
             v_Model("Fugitive");
         }
         //-------- All_vehicles_Menu_Page_05 Item_73 -----------//
-        private void arf()
+        private void Furoregt()
         {
             v_Model("Furoregt");
         }
         //-------- All_vehicles_Menu_Page_05 Item_74 -----------//
-        private void arg()
+        private void Fusilade()
         {
             v_Model("Fusilade");
         }
         //-------- All_vehicles_Menu_Page_05 Item_75 -----------//
-        private void arh()
+        private void Futo()
         {
             v_Model("Futo");
         }
         //-------- All_vehicles_Menu_Page_05 Item_76 -----------//
-        private void ari()
+        private void Gauntlet()
         {
             v_Model("Gauntlet");
         }
         //-------- All_vehicles_Menu_Page_05 Item_77 -----------//
-        private void arj()
+        private void Gauntlet2()
         {
             v_Model("Gauntlet2");
         }
         //-------- All_vehicles_Menu_Page_05 Item_78 -----------//
-        private void ark()
+        private void GBurrito()
         {
             v_Model("GBurrito");
         }
         //-------- All_vehicles_Menu_Page_05 Item_79 -----------//
-        private void arl()
+        private void Glendale()
         {
             v_Model("Glendale");
         }
         //-------- All_vehicles_Menu_Page_05 Item_80 -----------//
-        private void arm()
+        private void GrainTrailer()
         {
             v_Model("GrainTrailer");
         }
         //-------- All_vehicles_Menu_Page_05 Item_81 -----------//
-        private void arn()
+        private void Granger()
         {
             v_Model("Granger");
         }
         //-------- All_vehicles_Menu_Page_05 Item_82 -----------//
-        private void aro()
+        private void Gresley()
         {
             v_Model("Gresley");
         }
         //-------- All_vehicles_Menu_Page_05 Item_83 -----------//
-        private void arp()
+        private void Guardian()
         {
             v_Model("Guardian");
         }
         //-------- All_vehicles_Menu_Page_05 Item_84 -----------//
-        private void arq()
+        private void Habanero()
         {
             v_Model("Habanero");
         }
         //-------- All_vehicles_Menu_Page_05 Item_85 -----------//
-        private void arr()
+        private void Hakuchou()
         {
             v_Model("Hakuchou");
         }
         //-------- All_vehicles_Menu_Page_05 Item_86 -----------//
-        private void ars()
+        private void Handler()
         {
             v_Model("Handler");
         }
         //-------- All_vehicles_Menu_Page_05 Item_87 -----------//
-        private void art()
+        private void Hauler()
         {
             v_Model("Hauler");
         }
         //-------- All_vehicles_Menu_Page_05 Item_88 -----------//
-        private void aru()
+        private void Hexer()
         {
             v_Model("Hexer");
         }
         //-------- All_vehicles_Menu_Page_05 Item_89 -----------//
-        private void arv()
+        private void Hotknife()
         {
             v_Model("Hotknife");
         }
         //-------- All_vehicles_Menu_Page_05 Item_90 -----------//
-        private void arw()
+        private void Huntley()
         {
             v_Model("Huntley");
         }
         //-------- All_vehicles_Menu_Page_05 Item_96 -----------//
-        private void arx()
+        private void Open_All_vehicles_Menu_Page_06()
         {
             // Opens page 06; the builder formats and adds it.
             if (Active_Menu != null)
@@ -651,7 +651,7 @@ namespace French_V___Simple_Trainer
             }
         }
         //-------- All_vehicles_Menu_Page_05 Item_97 -----------//
-        private void ary()
+        private void Back_To_All_Vehicles_Menu_22()
         {
             // Vehicle menu root from page 05.
             if (Active_Menu != null)
@@ -660,7 +660,7 @@ namespace French_V___Simple_Trainer
             }
         }
         //-------- All_vehicles_Menu_Page_05 Item_98 -----------//
-        private void arz()
+        private void Back_To_Main_Menu_17()
         {
             // Main menu from page 05.
             if (Active_Menu != null)
@@ -671,110 +671,110 @@ namespace French_V___Simple_Trainer
 
         //-----------------------Page 06-------------------------//
         //-------- All_vehicles_Menu_Page_06 Item_91 -----------//
-        private void asa()
+        private void Hydra()
         {
             // Page 06 continues after Huntley. Its twenty vehicles run from Hydra to Landstalker.
             v_Model("Hydra");
         }
         //-------- All_vehicles_Menu_Page_06 Item_92 -----------//
-        private void asb()
+        private void Infernus()
         {
             v_Model("Infernus");
         }
         //-------- All_vehicles_Menu_Page_06 Item_93 -----------//
-        private void asc()
+        private void Ingot()
         {
             v_Model("Ingot");
         }
         //-------- All_vehicles_Menu_Page_06 Item_94 -----------//
-        private void asd()
+        private void Innovation()
         {
             v_Model("Innovation");
         }
         //-------- All_vehicles_Menu_Page_06 Item_95 -----------//
-        private void ase()
+        private void Insurgent()
         {
             v_Model("Insurgent");
         }
         //-------- All_vehicles_Menu_Page_06 Item_96 -----------//
-        private void asf()
+        private void Insurgent2()
         {
             v_Model("Insurgent2");
         }
         //-------- All_vehicles_Menu_Page_06 Item_97 -----------//
-        private void asg()
+        private void Intruder()
         {
             v_Model("Intruder");
         }
         //-------- All_vehicles_Menu_Page_06 Item_98 -----------//
-        private void ash()
+        private void Issi2()
         {
             v_Model("Issi2");
         }
         //-------- All_vehicles_Menu_Page_06 Item_99 -----------//
-        private void asi()
+        private void Jackal()
         {
             v_Model("Jackal");
         }
         //-------- All_vehicles_Menu_Page_06 Item_100 -----------//
-        private void asj()
+        private void JB700()
         {
             v_Model("JB700");
         }
         //-------- All_vehicles_Menu_Page_06 Item_101 -----------//
-        private void ask()
+        private void Jester()
         {
             v_Model("Jester");
         }
         //-------- All_vehicles_Menu_Page_06 Item_102 -----------//
-        private void asl()
+        private void Jester2()
         {
             v_Model("Jester2");
         }
         //-------- All_vehicles_Menu_Page_06 Item_103 -----------//
-        private void asm()
+        private void Jet()
         {
             v_Model("Jet");
         }
         //-------- All_vehicles_Menu_Page_06 Item_104 -----------//
-        private void asn()
+        private void Jetmax()
         {
             v_Model("Jetmax");
         }
         //-------- All_vehicles_Menu_Page_06 Item_105 -----------//
-        private void aso()
+        private void Journey()
         {
             v_Model("Journey");
         }
         //-------- All_vehicles_Menu_Page_06 Item_106 -----------//
-        private void asp()
+        private void Kalahari()
         {
             v_Model("Kalahari");
         }
         //-------- All_vehicles_Menu_Page_06 Item_107 -----------//
-        private void asq()
+        private void Khamelion()
         {
             v_Model("Khamelion");
         }
         //-------- All_vehicles_Menu_Page_06 Item_108 -----------//
-        private void asr()
+        private void Kuruma()
         {
             v_Model("Kuruma");
         }
         //-------- All_vehicles_Menu_Page_06 Item_109 -----------//
-        private void ass()
+        private void Kuruma2()
         {
             v_Model("Kuruma2");
         }
 
         //-------- All_vehicles_Menu_Page_06 Item_110 -----------//
-        private void ast()
+        private void Landstalker()
         {
             v_Model("Landstalker");
         }
 
         //-------- All_vehicles_Menu_Page_06 Item_96 -----------//
-        private void asu()
+        private void Open_All_vehicles_Menu_Page_07()
         {
             // Opens page 07. This block sits after the vehicle entries of page 06 and is the same
             // guarded call as on earlier pages.
@@ -784,7 +784,7 @@ namespace French_V___Simple_Trainer
             }
         }
         //-------- All_vehicles_Menu_Page_06 Item_97 -----------//
-        private void asv()
+        private void Back_To_All_Vehicles_Menu_23()
         {
             // Vehicle menu root from page 06.
             if (Active_Menu != null)
@@ -793,7 +793,7 @@ namespace French_V___Simple_Trainer
             }
         }
         //-------- All_vehicles_Menu_Page_06 Item_98 -----------//
-        private void asw()
+        private void Back_To_Main_Menu_18()
         {
             // Main menu from page 06.
             if (Active_Menu != null)
@@ -804,109 +804,109 @@ namespace French_V___Simple_Trainer
 
         //-----------------------Page 07-------------------------//
         //-------- All_vehicles_Menu_Page_07 Item_111 -----------//
-        private void asx()
+        private void Lazer()
         {
             // Page 07 starts at Lazer, after Landstalker on page 06. By 20N-29 to 20N-10 with N =
             // 7, it holds items 111 to 130.
             v_Model("Lazer");
         }
         //-------- All_vehicles_Menu_Page_07 Item_112 -----------//
-        private void asy()
+        private void Lectro()
         {
             v_Model("Lectro");
         }
         //-------- All_vehicles_Menu_Page_07 Item_113 -----------//
-        private void asz()
+        private void Lguard()
         {
             v_Model("Lguard");
         }
         //-------- All_vehicles_Menu_Page_07 Item_114 -----------//
-        private void ata()
+        private void Luxor()
         {
             v_Model("Luxor");
         }
         //-------- All_vehicles_Menu_Page_07 Item_115 -----------//
-        private void atb()
+        private void Mammatus()
         {
             v_Model("Mammatus");
         }
         //-------- All_vehicles_Menu_Page_07 Item_116 -----------//
-        private void atc()
+        private void Manana()
         {
             v_Model("Manana");
         }
         //-------- All_vehicles_Menu_Page_07 Item_117 -----------//
-        private void atd()
+        private void Marquis()
         {
             v_Model("Marquis");
         }
         //-------- All_vehicles_Menu_Page_07 Item_118 -----------//
-        private void ate()
+        private void Marshall()
         {
             v_Model("Marshall");
         }
         //-------- All_vehicles_Menu_Page_07 Item_119 -----------//
-        private void atf()
+        private void Massacro()
         {
             v_Model("Massacro");
         }
         //-------- All_vehicles_Menu_Page_07 Item_120 -----------//
-        private void atg()
+        private void Massacro2()
         {
             v_Model("Massacro2");
         }
         //-------- All_vehicles_Menu_Page_07 Item_121 -----------//
-        private void ath()
+        private void Maverick()
         {
             v_Model("Maverick");
         }
         //-------- All_vehicles_Menu_Page_07 Item_122 -----------//
-        private void ati()
+        private void Mesa()
         {
             v_Model("Mesa");
         }
         //-------- All_vehicles_Menu_Page_07 Item_123 -----------//
-        private void atj()
+        private void Mesa2()
         {
             v_Model("Mesa2");
         }
         //-------- All_vehicles_Menu_Page_07 Item_124 -----------//
-        private void atk()
+        private void Mesa3()
         {
             v_Model("Mesa3");
         }
         //-------- All_vehicles_Menu_Page_07 Item_125 -----------//
-        private void atl()
+        private void Miljet()
         {
             v_Model("Miljet");
         }
         //-------- All_vehicles_Menu_Page_07 Item_126 -----------//
-        private void atm()
+        private void Minivan()
         {
             v_Model("Minivan");
         }
         //-------- All_vehicles_Menu_Page_07 Item_127 -----------//
-        private void atn()
+        private void Mixer()
         {
             v_Model("Mixer");
         }
         //-------- All_vehicles_Menu_Page_07 Item_128 -----------//
-        private void ato()
+        private void Mixer2()
         {
             v_Model("Mixer2");
         }
         //-------- All_vehicles_Menu_Page_07 Item_129 -----------//
-        private void atp()
+        private void Monroe()
         {
             v_Model("Monroe");
         }
         //-------- All_vehicles_Menu_Page_07 Item_130 -----------//
-        private void atq()
+        private void Monster()
         {
             v_Model("Monster");
         }
         //-------- All_vehicles_Menu_Page_07 Item_96 -----------//
-        private void atr()
+        private void Open_All_vehicles_Menu_Page_08()
         {
             // Opens page 08 the same way as the earlier pages.
             if (Active_Menu != null)
@@ -915,7 +915,7 @@ namespace French_V___Simple_Trainer
             }
         }
         //-------- All_vehicles_Menu_Page_07 Item_97 -----------//
-       private void ats()
+       private void Back_To_All_Vehicles_Menu_24()
         {
             // Vehicle menu root from page 07.
             if (Active_Menu != null)
@@ -924,7 +924,7 @@ namespace French_V___Simple_Trainer
             }
         }
         //-------- All_vehicles_Menu_Page_07 Item_98 -----------//
-        private void att()
+        private void Back_To_Main_Menu_19()
         {
             // Main menu from page 07.
             if (Active_Menu != null)
@@ -935,109 +935,109 @@ namespace French_V___Simple_Trainer
 
         //-----------------------Page 08-------------------------//
         //-------- All_vehicles_Menu_Page_08 Item_131 -----------//
-        private void atu()
+        private void Mower()
         {
             // Page 08 follows Monster at the end of page 07 and holds items 131 to 150, Mower
             // through Pigalle.
             v_Model("Mower");
         }
         //-------- All_vehicles_Menu_Page_08 Item_132 -----------//
-        private void atv()
+        private void Mule()
         {
             v_Model("Mule");
         }
         //-------- All_vehicles_Menu_Page_08 Item_133 -----------//
-        private void atw()
+        private void Mule2()
         {
             v_Model("Mule2");
         }
         //-------- All_vehicles_Menu_Page_08 Item_134 -----------//
-        private void atx()
+        private void Nemesis()
         {
             v_Model("Nemesis");
         }
         //-------- All_vehicles_Menu_Page_08 Item_135 -----------//
-        private void aty()
+        private void Ninef()
         {
             v_Model("Ninef");
         }
         //-------- All_vehicles_Menu_Page_08 Item_136 -----------//
-        private void atz()
+        private void Ninef2()
         {
             v_Model("Ninef2");
         }
         //-------- All_vehicles_Menu_Page_08 Item_137 -----------//
-        private void aua()
+        private void Oracle()
         {
             v_Model("Oracle");
         }
         //-------- All_vehicles_Menu_Page_08 Item_138 -----------//
-        private void aub()
+        private void Oracle2()
         {
             v_Model("Oracle2");
         }
         //-------- All_vehicles_Menu_Page_08 Item_139 -----------//
-        private void auc()
+        private void Packer()
         {
             v_Model("Packer");
         }
         //-------- All_vehicles_Menu_Page_08 Item_140 -----------//
-        private void aud()
+        private void Panto()
         {
             v_Model("Panto");
         }
         //-------- All_vehicles_Menu_Page_08 Item_141 -----------//
-        private void aue()
+        private void Paradis()
         {
             v_Model("Paradis");
         }
         //-------- All_vehicles_Menu_Page_08 Item_142 -----------//
-        private void auf()
+        private void Patriot()
         {
             v_Model("Patriot");
         }
         //-------- All_vehicles_Menu_Page_08 Item_143 -----------//
-        private void aug()
+        private void PBus()
         {
             v_Model("PBus");
         }
         //-------- All_vehicles_Menu_Page_08 Item_144 -----------//
-        private void auh()
+        private void PCJ()
         {
             v_Model("PCJ");
         }
         //-------- All_vehicles_Menu_Page_08 Item_145 -----------//
-        private void aui()
+        private void Penumbra()
         {
             v_Model("Penumbra");
         }
         //-------- All_vehicles_Menu_Page_08 Item_146 -----------//
-        private void auj()
+        private void Peyote()
         {
             v_Model("Peyote");
         }
         //-------- All_vehicles_Menu_Page_08 Item_147 -----------//
-        private void auk()
+        private void Phantom()
         {
             v_Model("Phantom");
         }
         //-------- All_vehicles_Menu_Page_08 Item_148 -----------//
-        private void aul()
+        private void Phoenix()
         {
             v_Model("Phoenix");
         }
         //-------- All_vehicles_Menu_Page_08 Item_149 -----------//
-        private void aum()
+        private void Picador()
         {
             v_Model("Picador");
         }
         //-------- All_vehicles_Menu_Page_08 Item_150 -----------//
-         private void aun()
+         private void Pigalle()
         {
             v_Model("Pigalle");
         }
         //-------- All_vehicles_Menu_Page_08 Item_96 -----------//
-         private void auo()
+         private void Open_All_vehicles_Menu_Page_09()
         {
             // Opens page 09. Only the page builder named here differs from the block on page 07.
             if (Active_Menu != null)
@@ -1046,7 +1046,7 @@ namespace French_V___Simple_Trainer
             }
         }
         //-------- All_vehicles_Menu_Page_08 Item_97 -----------//
-        private void aup()
+        private void Back_To_All_Vehicles_Menu_25()
         {
             // Vehicle menu root from page 08.
             if (Active_Menu != null)
@@ -1055,7 +1055,7 @@ namespace French_V___Simple_Trainer
             }
         }
         //-------- All_vehicles_Menu_Page_08 Item_98 -----------//
-        private void auq()
+        private void Back_To_Main_Menu_20()
         {
             // Main menu from page 08.
             if (Active_Menu != null)
@@ -1067,109 +1067,109 @@ namespace French_V___Simple_Trainer
 
         //-----------------------Page 09-------------------------//
         //-------- All_vehicles_Menu_Page_09 Item_151 -----------//
-        private void aur()
+        private void Police()
         {
             // Page 09 starts at Police, after Pigalle on page 08. By 20N-29 to 20N-10 with N = 9,
             // it holds items 151 to 170.
             v_Model("Police");
         }
         //-------- All_vehicles_Menu_Page_09 Item_152 -----------//
-        private void aus()
+        private void Police2()
         {
             v_Model("Police2");
         }
         //-------- All_vehicles_Menu_Page_09 Item_153 -----------//
-        private void aut()
+        private void Police3()
         {
             v_Model("Police3");
         }
         //-------- All_vehicles_Menu_Page_09 Item_154 -----------//
-        private void auu()
+        private void Police4()
         {
             v_Model("Police4");
         }
         //-------- All_vehicles_Menu_Page_09 Item_155 -----------//
-        private void auv()
+        private void Policeb()
         {
             v_Model("Policeb");
         }
         //-------- All_vehicles_Menu_Page_09 Item_156 -----------//
-        private void auw()
+        private void PoliceOld1()
         {
             v_Model("PoliceOld1");
         }
         //-------- All_vehicles_Menu_Page_09 Item_157 -----------//
-        private void aux()
+        private void PoliceOld2()
         {
             v_Model("PoliceOld2");
         }
         //-------- All_vehicles_Menu_Page_09 Item_158 -----------//
-        private void auy()
+        private void PoliceT()
         {
             v_Model("PoliceT");
         }
         //-------- All_vehicles_Menu_Page_09 Item_159 -----------//
-        private void auz()
+        private void Polmav()
         {
             v_Model("Polmav");
         }
         //-------- All_vehicles_Menu_Page_09 Item_160 -----------//
-        private void ava()
+        private void Pony()
         {
             v_Model("Pony");
         }
         //-------- All_vehicles_Menu_Page_09 Item_161 -----------//
-        private void avb()
+        private void Pony2()
         {
             v_Model("Pony2");
         }
         //-------- All_vehicles_Menu_Page_09 Item_162 -----------//
-        private void avc()
+        private void Pounder()
         {
             v_Model("Pounder");
         }
         //-------- All_vehicles_Menu_Page_09 Item_163 -----------//
-        private void avd()
+        private void Prairie()
         {
             v_Model("Prairie");
         }
         //-------- All_vehicles_Menu_Page_09 Item_164 -----------//
-        private void ave()
+        private void Pranger()
         {
             v_Model("Pranger");
         }
         //-------- All_vehicles_Menu_Page_09 Item_165 -----------//
-        private void avf()
+        private void Predator()
         {
             v_Model("Predator");
         }
         //-------- All_vehicles_Menu_Page_09 Item_166 -----------//
-        private void avg()
+        private void Premier()
         {
             v_Model("Premier");
         }
         //-------- All_vehicles_Menu_Page_09 Item_167 -----------//
-        private void avh()
+        private void Primo()
         {
             v_Model("Primo");
         }
         //-------- All_vehicles_Menu_Page_09 Item_168 -----------//
-        private void avi()
+        private void PropTrailer()
         {
             v_Model("PropTrailer");
         }
         //-------- All_vehicles_Menu_Page_09 Item_169 -----------//
-        private void avj()
+        private void Radi()
         {
             v_Model("Radi");
         }
         //-------- All_vehicles_Menu_Page_09 Item_170 -----------//
-        private void avk()
+        private void RakeTrailer()
         {
             v_Model("RakeTrailer");
         }
         //-------- All_vehicles_Menu_Page_09 Item_96 -----------//
-        private void avl()
+        private void Open_All_vehicles_Menu_Page_10()
         {
             // Opens page 10. The guard and the call match every other next-page entry.
             if (Active_Menu != null)
@@ -1178,7 +1178,7 @@ namespace French_V___Simple_Trainer
             }
         }
         //-------- All_vehicles_Menu_Page_09 Item_97 -----------//
-        private void avm()
+        private void Back_To_All_Vehicles_Menu_26()
         {
             // Vehicle menu root from page 09.
             if (Active_Menu != null)
@@ -1187,7 +1187,7 @@ namespace French_V___Simple_Trainer
             }
         }
         //-------- All_vehicles_Menu_Page_09 Item_98 -----------//
-        private void avn()
+        private void Back_To_Main_Menu_21()
         {
             // Main menu from page 09.
             if (Active_Menu != null)
@@ -1198,108 +1198,108 @@ namespace French_V___Simple_Trainer
 
         //-----------------------Page 10-------------------------//
         //-------- All_vehicles_Menu_Page_10 Item_171 -----------//
-        private void avo()
+        private void RancherXL()
         {
             // Page 10 starts at RancherXL and holds items 171 to 190.
             v_Model("RancherXL");
         }
         //-------- All_vehicles_Menu_Page_10 Item_172 -----------//
-        private void avp()
+        private void RancherXL2()
         {
             v_Model("RancherXL2");
         }
         //-------- All_vehicles_Menu_Page_10 Item_173 -----------//
-        private void avq()
+        private void RapidGT()
         {
             v_Model("RapidGT");
         }
         //-------- All_vehicles_Menu_Page_10 Item_174 -----------//
-        private void avr()
+        private void RapidGT2()
         {
             v_Model("RapidGT2");
         }
         //-------- All_vehicles_Menu_Page_10 Item_175 -----------//
-        private void avs()
+        private void RatLoader()
         {
             v_Model("RatLoader");
         }
         //-------- All_vehicles_Menu_Page_10 Item_176 -----------//
-        private void avt()
+        private void RatLoader2()
         {
             v_Model("RatLoader2");
         }
         //-------- All_vehicles_Menu_Page_10 Item_177 -----------//
-        private void avu()
+        private void Rebel()
         {
             v_Model("Rebel");
         }
         //-------- All_vehicles_Menu_Page_10 Item_178 -----------//
-        private void avv()
+        private void Rebel2()
         {
             v_Model("Rebel2");
         }
         //-------- All_vehicles_Menu_Page_10 Item_179 -----------//
-        private void avw()
+        private void Regina()
         {
             v_Model("Regina");
         }
         //-------- All_vehicles_Menu_Page_10 Item_180 -----------//
-        private void avx()
+        private void RentalBus()
         {
             v_Model("RentalBus");
         }
         //-------- All_vehicles_Menu_Page_10 Item_181 -----------//
-        private void avy()
+        private void Rhapsody()
         {
             v_Model("Rhapsody");
         }
         //-------- All_vehicles_Menu_Page_10 Item_182 -----------//
-        private void avz()
+        private void Rhino()
         {
             v_Model("Rhino");
         }
         //-------- All_vehicles_Menu_Page_10 Item_183 -----------//
-        private void awa()
+        private void Riot()
         {
             v_Model("Riot");
         }
         //-------- All_vehicles_Menu_Page_10 Item_184 -----------//
-        private void awb()
+        private void Ripley()
         {
             v_Model("Ripley");
         }
         //-------- All_vehicles_Menu_Page_10 Item_185 -----------//
-        private void awc()
+        private void Rocoto()
         {
             v_Model("Rocoto");
         }
         //-------- All_vehicles_Menu_Page_10 Item_186 -----------//
-        private void awd()
+        private void Romero()
         {
             v_Model("Romero");
         }
         //-------- All_vehicles_Menu_Page_10 Item_187 -----------//
-       private void awe()
+       private void Rubble()
         {
             v_Model("Rubble");
         }
         //-------- All_vehicles_Menu_Page_10 Item_188 -----------//
-        private void awf()
+        private void Ruffian()
         {
             v_Model("Ruffian");
         }
         //-------- All_vehicles_Menu_Page_10 Item_189 -----------//
-        private void awg()
+        private void Ruiner()
         {
             v_Model("Ruiner");
         }
         //-------- All_vehicles_Menu_Page_10 Item_190 -----------//
-        private void awh()
+        private void Rumpo()
         {
             v_Model("Rumpo");
         }
         //-------- All_vehicles_Menu_Page_10 Item_96 -----------//
-        private void awi()
+        private void Open_All_vehicles_Menu_Page_11()
         {
             // Opens page 11. Pages are only reachable one step at a time through these next-page
             // entries; there is no direct jump to a later page.
@@ -1309,7 +1309,7 @@ namespace French_V___Simple_Trainer
             }
         }
         //-------- All_vehicles_Menu_Page_10 Item_97 -----------//
-        private void awj()
+        private void Back_To_All_Vehicles_Menu_27()
         {
             // Vehicle menu root from page 10.
             if (Active_Menu != null)
@@ -1318,7 +1318,7 @@ namespace French_V___Simple_Trainer
             }
         }
         //-------- All_vehicles_Menu_Page_10 Item_98 -----------//
-        private void awk()
+        private void Back_To_Main_Menu_22()
         {
             // Main menu from page 10.
             if (Active_Menu != null)
@@ -1329,59 +1329,59 @@ namespace French_V___Simple_Trainer
 
         //-----------------------Page 11-------------------------//
         //-------- All_vehicles_Menu_Page_11 Item_191 -----------//
-        private void awl()
+        private void Rumpo2()
         {
             // Page 11 continues the running item index at 191, following the twenty slots of page
             // 10.
             v_Model("Rumpo2");
         }
         //-------- All_vehicles_Menu_Page_11 Item_192 -----------//
-        private void awm()
+        private void SabreGT()
         {
             v_Model("SabreGT");
         }
         //-------- All_vehicles_Menu_Page_11 Item_193 -----------//
-        private void awn()
+        private void Sadler()
         {
             v_Model("Sadler");
         }
         //-------- All_vehicles_Menu_Page_11 Item_194 -----------//
-        private void awo()
+        private void Sadler2()
         {
             v_Model("Sadler2");
         }
         //-------- All_vehicles_Menu_Page_11 Item_195 -----------//
-        private void awp()
+        private void Sanchez()
         {
             v_Model("Sanchez");
         }
         //-------- All_vehicles_Menu_Page_11 Item_196 -----------//
-        private void awq()
+        private void Sanchez2()
         {
             v_Model("Sanchez2");
         }
         //-------- All_vehicles_Menu_Page_11 Item_197 -----------//
-        private void awr()
+        private void Sandking()
         {
             v_Model("Sandking");
         }
         //-------- All_vehicles_Menu_Page_11 Item_198 -----------//
-        private void aws()
+        private void Sandking2()
         {
             v_Model("Sandking2");
         }
         //-------- All_vehicles_Menu_Page_11 Item_199 -----------//
-        private void awt()
+        private void Savage()
         {
             v_Model("Savage");
         }
         //-------- All_vehicles_Menu_Page_11 Item_200 -----------//
-        private void awu()
+        private void Schafter2()
         {
             v_Model("Schafter2");
         }
         //-------- All_vehicles_Menu_Page_11 Item_201 -----------//
-        private void awv()
+        private void Schwarzer()
         {
             v_Model("Schwarzer");
         }

@@ -8,43 +8,43 @@ namespace French_V___Simple_Trainer
     public partial class Menu : Script
     {
         /// <summary>
-        /// Each Create_Vehicle_from_Vehicle_List method and each plain CD_SCB_ButtonPress method
-        /// passes one fixed model name to v_Model and does nothing else. The string literal is the
+        /// Each method named after a vehicle model passes that model name to v_Model and does
+        /// nothing else. The string literal is the
         /// only difference between entries, so changing an entry means changing that literal.
         /// </summary>
-        private void Create_Vehicle_from_Vehicle_List0()
+        private void Scorcher()
         {
             v_Model("Scorcher");
         }
-        private void Create_Vehicle_from_Vehicle_List1()
+        private void Scrap()
         {
             v_Model("Scrap");
         }
-        private void Create_Vehicle_from_Vehicle_List2()
+        private void Seashark()
         {
             v_Model("Seashark");
         }
-        private void Create_Vehicle_from_Vehicle_List3()
+        private void Seashark2()
         {
             v_Model("Seashark2");
         }
-        private void Create_Vehicle_from_Vehicle_List4()
+        private void Seminole()
         {
             v_Model("Seminole");
         }
-        private void Create_Vehicle_from_Vehicle_List5()
+        private void Sentinel()
         {
             v_Model("Sentinel");
         }
-        private void Create_Vehicle_from_Vehicle_List6()
+        private void Sentinel2()
         {
             v_Model("Sentinel2");
         }
-        private void Create_Vehicle_from_Vehicle_List7()
+        private void Serrano()
         {
             v_Model("Serrano");
         }
-        private void Create_Vehicle_from_Vehicle_List8()
+        private void Shamal()
         {
             v_Model("Shamal");
         }
@@ -54,7 +54,7 @@ namespace French_V___Simple_Trainer
         /// root (All_vehicles_Menu_Principal), and Main_Menu. All three use the same step: call the
         /// page builder, which formats and adds its menu.
         /// </summary>
-        private void CD_SCB_ButtonPress00()
+        private void Open_All_vehicles_Menu_Page_12()
         {
             // The null check runs before the builder. If Active_Menu is null when the entry is
             // pressed, nothing happens, and the builder never gets a chance to fill the field.
@@ -64,7 +64,7 @@ namespace French_V___Simple_Trainer
             }
         }
 
-        private void CD_SCB_ButtonPress01()
+        private void Back_To_All_Vehicles_Menu_28()
         {
             if (Active_Menu != null)
             {
@@ -72,7 +72,7 @@ namespace French_V___Simple_Trainer
             }
         }
 
-        private void CD_SCB_ButtonPress02()
+        private void Back_To_Main_Menu_23()
         {
             if (Active_Menu != null)
             {
@@ -84,83 +84,83 @@ namespace French_V___Simple_Trainer
         /// On each page, the model entries follow the three navigation entries. The ButtonPress
         /// numbering continues from page to page instead of restarting.
         /// </summary>
-        private void CD_SCB_ButtonPress03()
+        private void Sheriff()
         {
             v_Model("Sheriff");
         }
-        private void CD_SCB_ButtonPress04()
+        private void Sheriff2()
         {
             v_Model("Sheriff2");
         }
-        private void CD_SCB_ButtonPress05()
+        private void Skylift()
         {
             v_Model("Skylift");
         }
-        private void CD_SCB_ButtonPress06()
+        private void SlamVan()
         {
             v_Model("SlamVan");
         }
-        private void CD_SCB_ButtonPress07()
+        private void SlamVan2()
         {
             v_Model("SlamVan2");
         }
-        private void CD_SCB_ButtonPress08()
+        private void Sovereign()
         {
             v_Model("Sovereign");
         }
-        private void CD_SCB_ButtonPress09()
+        private void Speeder()
         {
             v_Model("Speeder");
         }
-        private void CD_SCB_ButtonPress10()
+        private void Speedo()
         {
             v_Model("Speedo");
         }
-        private void CD_SCB_ButtonPress11()
+        private void Speedo2()
         {
             v_Model("Speedo2");
         }
-        private void CD_SCB_ButtonPress12()
+        private void Squalo()
         {
             v_Model("Squalo");
         }
-        private void CD_SCB_ButtonPress13()
+        private void Stalion()
         {
             v_Model("Stalion");
         }
-        private void CD_SCB_ButtonPress14()
+        private void Stalion2()
         {
             v_Model("Stalion2");
         }
-        private void CD_SCB_ButtonPress15()
+        private void Stanier()
         {
             v_Model("Stanier");
         }
-        private void CD_SCB_ButtonPress16()
+        private void Stinger()
         {
             v_Model("Stinger");
         }
-        private void CD_SCB_ButtonPress17()
+        private void StingerGT()
         {
             v_Model("StingerGT");
         }
-        private void CD_SCB_ButtonPress18()
+        private void Stockade()
         {
             v_Model("Stockade");
         }
-        private void CD_SCB_ButtonPress19()
+        private void Stockade3()
         {
             v_Model("Stockade3");
         }
-        private void CD_SCB_ButtonPress20()
+        private void Stratum()
         {
             v_Model("Stratum");
         }
-        private void CD_SCB_ButtonPress21()
+        private void Stretch()
         {
             v_Model("Stretch");
         }
-        private void CD_SCB_ButtonPress22()
+        private void Stunt()
         {
             v_Model("Stunt");
         }
@@ -169,7 +169,7 @@ namespace French_V___Simple_Trainer
         /// This group uses the same guard and order as the one above. Its first entry leads to page
         /// 13.
         /// </summary>
-        private void CD_SCB_ButtonPress23()
+        private void Open_All_vehicles_Menu_Page_13()
         {
             if (Active_Menu != null)
             {
@@ -177,7 +177,7 @@ namespace French_V___Simple_Trainer
             }
         }
 
-        private void CD_SCB_ButtonPress24()
+        private void Back_To_All_Vehicles_Menu_29()
         {
             if (Active_Menu != null)
             {
@@ -185,7 +185,7 @@ namespace French_V___Simple_Trainer
             }
         }
 
-        private void CD_SCB_ButtonPress25()
+        private void Back_To_Main_Menu_24()
         {
             if (Active_Menu != null)
             {
@@ -193,39 +193,39 @@ namespace French_V___Simple_Trainer
             }
         }
 
-        private void CD_SCB_ButtonPress26()
+        private void Submersible()
         {
             v_Model("Submersible");
         }
-        private void CD_SCB_ButtonPress27()
+        private void Submersible2()
         {
             v_Model("Submersible2");
         }
-        private void CD_SCB_ButtonPress28()
+        private void Sultan()
         {
             v_Model("Sultan");
         }
-        private void CD_SCB_ButtonPress29()
+        private void Suntrap()
         {
             v_Model("Suntrap");
         }
-        private void CD_SCB_ButtonPress30()
+        private void Superd()
         {
             v_Model("Superd");
         }
-        private void CD_SCB_ButtonPress31()
+        private void Surano()
         {
             v_Model("Surano");
         }
-        private void CD_SCB_ButtonPress32()
+        private void Surfer()
         {
             v_Model("Surfer");
         }
-        private void CD_SCB_ButtonPress33()
+        private void Surfer2()
         {
             v_Model("Surfer2");
         }
-        private void CD_SCB_ButtonPress34()
+        private void Surge()
         {
             v_Model("Surge");
         }
@@ -234,21 +234,21 @@ namespace French_V___Simple_Trainer
         /// This group uses the same guard and order as the one above. Its first entry leads to page
         /// 14.
         /// </summary>
-        private void CD_SCB_ButtonPress35()
+        private void Open_All_vehicles_Menu_Page_14()
         {
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Page_14();
             }
         }
-        private void CD_SCB_ButtonPress36()
+        private void Back_To_All_Vehicles_Menu_30()
         {
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
             }
         }
-        private void CD_SCB_ButtonPress37()
+        private void Back_To_Main_Menu_25()
         {
             if (Active_Menu != null)
             {
@@ -256,47 +256,47 @@ namespace French_V___Simple_Trainer
             }
         }
 
-        private void CD_SCB_ButtonPress38()
+        private void Taco()
         {
             v_Model("Taco");
         }
-        private void CD_SCB_ButtonPress39()
+        private void Tailgater()
         {
             v_Model("Tailgater");
         }
-        private void CD_SCB_ButtonPress40()
+        private void Tanker()
         {
             v_Model("Tanker");
         }
-        private void CD_SCB_ButtonPress41()
+        private void Taxi()
         {
             v_Model("Taxi");
         }
-        private void CD_SCB_ButtonPress42()
+        private void Technical()
         {
             v_Model("Technical");
         }
-        private void CD_SCB_ButtonPress43()
+        private void Thrust()
         {
             v_Model("Thrust");
         }
-        private void CD_SCB_ButtonPress44()
+        private void TipTruck()
         {
             v_Model("TipTruck");
         }
-        private void CD_SCB_ButtonPress45()
+        private void TipTruck2()
         {
             v_Model("TipTruck2");
         }
-        private void CD_SCB_ButtonPress46()
+        private void Titan()
         {
             v_Model("Titan");
         }
-        private void CD_SCB_ButtonPress47()
+        private void Tornado()
         {
             v_Model("Tornado");
         }
-        private void CD_SCB_ButtonPress48()
+        private void Tornado2()
         {
             v_Model("Tornado2");
         }
@@ -305,104 +305,104 @@ namespace French_V___Simple_Trainer
         /// This group uses the same guard and order as the one above. Its first entry leads to page
         /// 15.
         /// </summary>
-        private void CD_SCB_ButtonPress49()
+        private void Open_All_vehicles_Menu_Page_15()
         {
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Page_15();
             }
         }
-        private void CD_SCB_ButtonPress50()
+        private void Back_To_All_Vehicles_Menu_31()
         {
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
             }
         }
-        private void CD_SCB_ButtonPress51()
+        private void Back_To_Main_Menu_26()
         {
             if (Active_Menu != null)
             {
                 Main_Menu();
             }
         }
-        private void CD_SCB_ButtonPress52()
+        private void Tornado3()
         {
             v_Model("Tornado3");
         }
-        private void CD_SCB_ButtonPress53()
+        private void Tornado4()
         {
             v_Model("Tornado4");
         }
-        private void CD_SCB_ButtonPress54()
+        private void Tourbus()
         {
             v_Model("Tourbus");
         }
-        private void CD_SCB_ButtonPress55()
+        private void TowTruck()
         {
             v_Model("TowTruck");
         }
-        private void CD_SCB_ButtonPress56()
+        private void TowTruck2()
         {
             v_Model("TowTruck2");
         }
-        private void CD_SCB_ButtonPress57()
+        private void TR2()
         {
             v_Model("TR2");
         }
-        private void CD_SCB_ButtonPress58()
+        private void TR3()
         {
             v_Model("TR3");
         }
-        private void CD_SCB_ButtonPress59()
+        private void TR4()
         {
             v_Model("TR4");
         }
-        private void CD_SCB_ButtonPress60()
+        private void Tractor()
         {
             v_Model("Tractor");
         }
-        private void CD_SCB_ButtonPress61()
+        private void Tractor2()
         {
             v_Model("Tractor2");
         }
-        private void CD_SCB_ButtonPress62()
+        private void Tractor3()
         {
             v_Model("Tractor3");
         }
-        private void CD_SCB_ButtonPress63()
+        private void TrailerLogs()
         {
             v_Model("TrailerLogs");
         }
-        private void CD_SCB_ButtonPress64()
+        private void Trailers()
         {
             v_Model("Trailers");
         }
-        private void CD_SCB_ButtonPress65()
+        private void Trailers2()
         {
             v_Model("Trailers2");
         }
-        private void CD_SCB_ButtonPress66()
+        private void Trailers3()
         {
             v_Model("Trailers3");
         }
-        private void CD_SCB_ButtonPress67()
+        private void TrailerSmall()
         {
             v_Model("TrailerSmall");
         }
-        private void CD_SCB_ButtonPress68()
+        private void Trash()
         {
             v_Model("Trash");
         }
-        private void CD_SCB_ButtonPress69()
+        private void TRFlat()
         {
             v_Model("TRFlat");
         }
-        private void CD_SCB_ButtonPress70()
+        private void TriBike()
         {
             v_Model("TriBike");
         }
-        private void CD_SCB_ButtonPress71()
+        private void TriBike2()
         {
             v_Model("TriBike2");
         }
@@ -411,21 +411,21 @@ namespace French_V___Simple_Trainer
         /// This group uses the same guard and order as the one above. Its first entry leads to page
         /// 16.
         /// </summary>
-        private void CD_SCB_ButtonPress72()
+        private void Open_All_vehicles_Menu_Page_16()
         {
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Page_16();
             }
         }
-        private void CD_SCB_ButtonPress73()
+        private void Back_To_All_Vehicles_Menu_32()
         {
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
             }
         }
-        private void CD_SCB_ButtonPress74()
+        private void Back_To_Main_Menu_27()
         {
             if (Active_Menu != null)
             {
@@ -433,55 +433,55 @@ namespace French_V___Simple_Trainer
             }
         }
 
-        private void CD_SCB_ButtonPress75()
+        private void TriBike3()
         {
             v_Model("TriBike3");
         }
-        private void CD_SCB_ButtonPress76()
+        private void Tropic()
         {
             v_Model("Tropic");
         }
-        private void CD_SCB_ButtonPress77()
+        private void Turismor()
         {
             v_Model("Turismor");
         }
-        private void CD_SCB_ButtonPress78()
+        private void TVTrailer()
         {
             v_Model("TVTrailer");
         }
-        private void CD_SCB_ButtonPress79()
+        private void Utillitruck()
         {
             v_Model("Utillitruck");
         }
-        private void CD_SCB_ButtonPress80()
+        private void Utillitruck2()
         {
             v_Model("Utillitruck2");
         }
-        private void CD_SCB_ButtonPress81()
+        private void Utillitruck3()
         {
             v_Model("Utillitruck3");
         }
-        private void CD_SCB_ButtonPress82()
+        private void Vacca()
         {
             v_Model("Vacca");
         }
-        private void CD_SCB_ButtonPress83()
+        private void Vader()
         {
             v_Model("Vader");
         }
-        private void CD_SCB_ButtonPress84()
+        private void Valkyrie()
         {
             v_Model("Valkyrie");
         }
-        private void CD_SCB_ButtonPress86()
+        private void Velum()
         {
             v_Model("Velum");
         }
-        private void CD_SCB_ButtonPress87()
+        private void Velum2()
         {
             v_Model("Velum2");
         }
-        private void CD_SCB_ButtonPress88()
+        private void Vestra()
         {
             v_Model("Vestra");
         }
@@ -490,73 +490,73 @@ namespace French_V___Simple_Trainer
         /// This group uses the same guard and order as the one above. Its first entry leads to page
         /// 17.
         /// </summary>
-        private void CD_SCB_ButtonPress89()
+        private void Open_All_vehicles_Menu_Page_17()
         {
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Page_17();
             }
         }
-        private void CD_SCB_ButtonPress90()
+        private void Back_To_All_Vehicles_Menu_33()
         {
             if (Active_Menu != null)
             {
                 All_vehicles_Menu_Principal();
             }
         }
-        private void CD_SCB_ButtonPress91()
+        private void Back_To_Main_Menu_28()
         {
             if (Active_Menu != null)
             {
                 Main_Menu();
             }
         }
-        private void CD_SCB_ButtonPress92()
+        private void Vigero()
         {
             v_Model("Vigero");
         }
-        private void CD_SCB_ButtonPress93()
+        private void Voltic()
         {
             v_Model("Voltic");
         }
-        private void CD_SCB_ButtonPress94()
+        private void Voodoo2()
         {
             v_Model("Voodoo2");
         }
-        private void CD_SCB_ButtonPress95()
+        private void Warrener()
         {
             v_Model("Warrener");
         }
-        private void CD_SCB_ButtonPress96()
+        private void Washington()
         {
             v_Model("Washington");
         }
-        private void CD_SCB_ButtonPress97()
+        private void Youga()
         {
             v_Model("Youga");
         }
-        private void CD_SCB_ButtonPress98()
+        private void Zentorno()
         {
             v_Model("Zentorno");
         }
-        private void CD_SCB_ButtonPress102()
+        private void Zion()
         {
             v_Model("Zion");
         }
-        private void CD_SCB_ButtonPress103()
+        private void Zion2()
         {
             v_Model("Zion2");
         }
-        private void CD_SCB_ButtonPress104()
+        private void Ztype()
         {
             v_Model("Ztype");
         }
 
         /// <summary>
-        /// CD_OPT entries 00 and 06 both return to Main_Menu with the same null guard and call
-        /// order as the vehicle pages.
+        /// Back_To_Main_Menu_29 and Back_To_Main_Menu_30 both return to Main_Menu with the same
+        /// null guard and call order as the vehicle pages.
         /// </summary>
-        private void CD_OPT_ButtonPress00()
+        private void Back_To_Main_Menu_29()
         {
             if (Active_Menu != null)
             {
@@ -569,7 +569,7 @@ namespace French_V___Simple_Trainer
         /// three show the same notice text, so the notice does not tell the player which one
         /// changed.
         /// </summary>
-        private void CD_OPT_ButtonPress01()
+        private void Toggle_Force_Field_01()
         {
             // The flag is flipped before the notice so that the notice reports the new state.
             // Pressing the entry twice restores the original value.
@@ -586,7 +586,7 @@ namespace French_V___Simple_Trainer
             }
         }
 
-        private void CD_OPT_ButtonPress02()
+        private void Toggle_Force_Field_02()
         {
             ON_or_OFF_Force_Field_02 = !ON_or_OFF_Force_Field_02;
             if (ON_or_OFF_Force_Field_02)
@@ -599,7 +599,7 @@ namespace French_V___Simple_Trainer
             }
         }
 
-        private void CD_OPT_ButtonPress03()
+        private void Toggle_Force_Field_03()
         {
             ON_or_OFF_Force_Field_03 = !ON_or_OFF_Force_Field_03;
             if (ON_or_OFF_Force_Field_03)
@@ -616,7 +616,7 @@ namespace French_V___Simple_Trainer
         /// The street remover toggle follows the same pattern as the force field toggles: flip the
         /// flag first, then announce its new state.
         /// </summary>
-        private void CD_OPT_ButtonPress04()
+        private void Toggle_Remover()
         {
             ON_or_OFF_Remover = !ON_or_OFF_Remover;
             if (ON_or_OFF_Remover)
@@ -633,7 +633,7 @@ namespace French_V___Simple_Trainer
         /// The Armageddon toggle follows the same pattern: flip the flag first, then announce its
         /// new state.
         /// </summary>
-        private void CD_OPT_ButtonPress05()
+        private void Toggle_Armageddon()
         {
             ON_or_OFF_Armageddon = !ON_or_OFF_Armageddon;
             if (ON_or_OFF_Armageddon)
@@ -646,7 +646,7 @@ namespace French_V___Simple_Trainer
             }
         }
 
-        private void CD_OPT_ButtonPress06()
+        private void Back_To_Main_Menu_30()
         {
             if (Active_Menu != null)
             {
