@@ -452,17 +452,17 @@ new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) 
         /// Each call flips ON_or_OFF_Blackout and passes its new value to the native, so the native
         /// state and the flag stay in step.
         /// </summary>
-        void Toggle_Blackout() // Blackout
+        void Toggle_Blackout()
         {
             ON_or_OFF_Blackout = !ON_or_OFF_Blackout;
             if (ON_or_OFF_Blackout)
             {
-                Function.Call((Hash)1326417132894082308, true);
+                Function.Call(Hash._SET_BLACKOUT, true);
                 UI.Notify("Panne d'electricite: ~g~Activer");
             }
             else
             {
-                Function.Call((Hash)1326417132894082308, false);
+                Function.Call(Hash._SET_BLACKOUT, false);
                 UI.Notify("Panne d'electricite: ~r~Desactiver");
             }
         }
@@ -484,12 +484,12 @@ new MenuButton("Retour sur le menu principal", () => { if (Active_Menu != null) 
         /// </summary>
         static void Set_Clock_00()
         {
-            Function.Call((Hash)5171176378044663256, 0, 0, 0);
+            Function.Call(Hash.SET_CLOCK_TIME, 0, 0, 0);
         }
 
         static void Set_Clock_06()
         {
-            Function.Call((Hash)5171176378044663256, 6, 0, 0);
+            Function.Call(Hash.SET_CLOCK_TIME, 6, 0, 0);
         }
     }
 }

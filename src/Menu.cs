@@ -53,9 +53,9 @@ namespace French_V___Simple_Trainer
         {
             // The arguments go to the calls in turn, and time reaches the last call unchanged,
             // with no range check here.
-            Function.Call((Hash)0xB87A37EEB7FAA67D, "STRING");
-            Function.Call((Hash)0x6C188BE134E074AA, text);
-            Function.Call((Hash)0x9D77056A530643F6, time, 1);
+            Function.Call(Hash._SET_TEXT_ENTRY_2, "STRING");
+            Function.Call(Hash._ADD_TEXT_COMPONENT_STRING, text);
+            Function.Call(Hash._DRAW_SUBTITLE_TIMED, time, 1);
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using GTA;
+using GTA.Native;
 using System.Windows.Forms;
 
 namespace French_V___Simple_Trainer
@@ -19,24 +20,9 @@ namespace French_V___Simple_Trainer
 
         public void msg(string text, int time)
         {
-            // unchecked is required here because this literal is above long.MaxValue, and the cast
-            // would not compile without it. The second hash fits in a long and needs no unchecked.
-            long hash_0 = unchecked((long)0xb87a37eeb7faa67d);
-            GTA.Native.Function.Call((GTA.Native.Hash)hash_0, new GTA.Native.InputArgument[]
-            {
-                "STRING"
-            });
-            long hash_1 = 0x6c188be134e074aa;
-            GTA.Native.Function.Call((GTA.Native.Hash)hash_1, new GTA.Native.InputArgument[]
-            {
-                text
-            });
-            long hash_2 = unchecked((long)0x9D77056A530643F6);
-            GTA.Native.Function.Call((GTA.Native.Hash)hash_2, new GTA.Native.InputArgument[]
-            {
-                time, 1
-
-            });
+            Function.Call(Hash._SET_TEXT_ENTRY_2, "STRING");
+            Function.Call(Hash._ADD_TEXT_COMPONENT_STRING, text);
+            Function.Call(Hash._DRAW_SUBTITLE_TIMED, time, 1);
         }
 
         private void OnKeyDown_Activate_Ext(object sender, KeyEventArgs e)
